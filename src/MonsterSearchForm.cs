@@ -1,0 +1,285 @@
+namespace AIConfig
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+    public partial class MonsterSearchForm : Form
+    {
+        /// <summary>
+        /// Holds MobCnt records of 0x88 (136) bytes each: an int ID at offset 0 and a
+        /// NUL-terminated name from offset 4. Record 3, for example, starts at byte 408.
+        /// </summary>
+        public unsafe MONSTER* MonsterBuffer;
+        public int MobCnt;
+        public StringFormat AlignRight;
+        public bool Find;
+        public string dtb_name;
+        public string SelectedId;
+        private TextBox find_name;
+        private Label label1;
+        private ListBox find_list;
+        private Button find_find;
+        private Button find_use;
+        private Label find_label_name;
+        private Label find_label_id;
+        private Label label4;
+        private TextBox find_label_locations;
+        private Container components;
+
+        public unsafe MonsterSearchForm()
+        {
+            bool flag;
+            // The flag stays false if anything below throws, so the finally block disposes the
+            // half-built form before the exception propagates.
+            flag = false;
+            try
+            {
+                this.InitializeComponent();
+                // Reading Handle forces the native window to be created now rather than on first
+                // show.
+                this.Handle.ToInt32();
+                this.AlignRight = new StringFormat();
+                this.AlignRight.Alignment = StringAlignment.Far;
+                this.AlignRight.LineAlignment = StringAlignment.Far;
+                this.MonsterBuffer = (MONSTER*) Module1.malloc(1);
+                // With MobCnt at 0, find_use_Click reads no record until the buffer has been
+                // filled.
+                this.MobCnt = 0;
+                this.dtb_name = "";
+                this.SelectedId = "";
+                this.Find = false;
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+            {
+                try
+                {
+                    this.DisposeComponents();
+                }
+
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+
+        private void DisposeComponents()
+        {
+            Container container;
+            container = this.components;
+            if (container != null)
+            {
+                ((IDisposable) container).Dispose();
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.find_name = new TextBox();
+            this.label1 = new Label();
+            this.find_list = new ListBox();
+            this.find_find = new Button();
+            this.find_use = new Button();
+            this.find_label_name = new Label();
+            this.find_label_id = new Label();
+            this.label4 = new Label();
+            this.find_label_locations = new TextBox();
+            base.SuspendLayout();
+            this.find_name.Location = new Point(0x73, 12);
+            this.find_name.MaxLength = 0x80;
+            this.find_name.Name = "find_name";
+            this.find_name.Size = new Size(0x55, 20);
+            this.find_name.TabIndex = 0;
+            this.find_name.TextChanged += new EventHandler(this.find_name_TextChanged);
+            this.find_name.KeyDown += new KeyEventHandler(this.find_name_KeyDown);
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(12, 15);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(0x61, 13);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "ID/Jméno monstra:";
+            this.find_list.DrawMode = DrawMode.OwnerDrawFixed;
+            this.find_list.FormattingEnabled = true;
+            this.find_list.Location = new Point(12, 0x27);
+            this.find_list.Name = "find_list";
+            this.find_list.Size = new Size(0xf4, 160);
+            this.find_list.TabIndex = 2;
+            this.find_list.DrawItem += new DrawItemEventHandler(this.find_list_DrawItem);
+            this.find_list.SelectedIndexChanged += new EventHandler(this.find_list_SelectedIndexChanged);
+            this.find_list.DoubleClick += new EventHandler(this.find_use_Click);
+            this.find_find.Enabled = false;
+            this.find_find.Location = new Point(0xce, 10);
+            this.find_find.Name = "find_find";
+            this.find_find.Size = new Size(50, 0x17);
+            this.find_find.TabIndex = 3;
+            this.find_find.Text = "Hledat";
+            this.find_find.UseVisualStyleBackColor = true;
+            this.find_find.Click += new EventHandler(this.find_find_Click);
+            this.find_use.Enabled = false;
+            this.find_use.Location = new Point(0xb5, 0xd7);
+            this.find_use.Name = "find_use";
+            this.find_use.Size = new Size(0x4b, 0x17);
+            this.find_use.TabIndex = 4;
+            this.find_use.Text = "Použít";
+            this.find_use.UseVisualStyleBackColor = true;
+            this.find_use.Click += new EventHandler(this.find_use_Click);
+            this.find_label_name.AutoSize = true;
+            this.find_label_name.Location = new Point(12, 0xca);
+            this.find_label_name.Name = "find_label_name";
+            this.find_label_name.Size = new Size(0x2f, 13);
+            this.find_label_name.TabIndex = 5;
+            this.find_label_name.Text = "Jméno: -";
+            this.find_label_id.AutoSize = true;
+            this.find_label_id.Location = new Point(12, 0xd7);
+            this.find_label_id.Name = "find_label_id";
+            this.find_label_id.Size = new Size(0x1b, 13);
+            this.find_label_id.TabIndex = 6;
+            this.find_label_id.Text = "ID: -";
+            this.label4.AutoSize = true;
+            this.label4.Location = new Point(12, 0xe4);
+            this.label4.Name = "label4";
+            this.label4.Size = new Size(0x2b, 13);
+            this.label4.TabIndex = 7;
+            this.label4.Text = "Lokace";
+            this.find_label_locations.Location = new Point(15, 0xf4);
+            this.find_label_locations.Name = "find_label_locations";
+            this.find_label_locations.ReadOnly = true;
+            this.find_label_locations.Size = new Size(0xf1, 20);
+            this.find_label_locations.TabIndex = 8;
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x10c, 0x111);
+            base.Controls.Add(this.find_label_locations);
+            base.Controls.Add(this.label4);
+            base.Controls.Add(this.find_label_id);
+            base.Controls.Add(this.find_label_name);
+            base.Controls.Add(this.find_use);
+            base.Controls.Add(this.find_find);
+            base.Controls.Add(this.find_list);
+            base.Controls.Add(this.label1);
+            base.Controls.Add(this.find_name);
+            base.FormBorderStyle = FormBorderStyle.FixedDialog;
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "dtb";
+            base.ShowIcon = false;
+            base.ShowInTaskbar = false;
+            base.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Databáze monster";
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+
+        private void find_name_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter needs just one character, while the search button needs two.
+            if ((this.find_name.TextLength > 0) && (e.KeyCode == Keys.Return))
+            {
+                this.find_find_Click(null, null);
+            }
+        }
+
+        private unsafe void find_list_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            // While a search runs, only row 0 draws the placeholder; other rows stay blank.
+            if (this.Find)
+            {
+                if (e.Index == 0)
+                {
+                    e.Graphics.DrawString("Probíhá vyhledávání...", e.Font, Brushes.Gray, (RectangleF) e.Bounds, StringFormat.GenericDefault);
+                }
+            }
+            else if (e.Index >= 0)
+            {
+                // Clearing the Selected bit and passing DodgerBlue as back colour makes
+                // DrawBackground paint DodgerBlue instead of the system highlight.
+                if ((e.State & DrawItemState.Selected) != DrawItemState.None)
+                {
+                    Color dodgerBlue;
+                    dodgerBlue = Color.DodgerBlue;
+                    
+                    Color foreColor;
+                    foreColor = e.ForeColor;
+                    Rectangle bounds;
+                    
+                    bounds = e.Bounds;
+                    e = new DrawItemEventArgs(e.Graphics, e.Font, bounds, e.Index, e.State ^ DrawItemState.Selected, foreColor, dodgerBlue);
+                    e.DrawBackground();
+                    e.Graphics.DrawString(this.find_list.Items[e.Index].ToString(), e.Font, Brushes.White, (RectangleF) e.Bounds, StringFormat.GenericDefault);
+                    // The ID from offset 0 of the row's record is drawn right-aligned over the
+                    // name, e.g. row 2 reads byte 272.
+                    e.Graphics.DrawString("[" + Convert.ToString(*(int*) (((byte*) this.MonsterBuffer) + (e.Index * 0x88))) + "]", e.Font, Brushes.White, (RectangleF) e.Bounds, this.AlignRight);
+                }
+                else
+                {
+                    e.DrawBackground();
+                    e.Graphics.DrawString(this.find_list.Items[e.Index].ToString(), e.Font, Brushes.Black, (RectangleF) e.Bounds, StringFormat.GenericDefault);
+                    e.Graphics.DrawString("[" + Convert.ToString(*(int*) (((byte*) this.MonsterBuffer) + (e.Index * 0x88))) + "]", e.Font, Brushes.Black, (RectangleF) e.Bounds, this.AlignRight);
+                }
+            }
+        }
+
+        private void find_name_TextChanged(object sender, EventArgs e)
+        {
+            if (this.find_name.TextLength >= 2)
+            {
+                this.find_find.Enabled = true;
+            }
+            else
+            {
+                this.find_find.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// Double-clicking the list also lands here.
+        /// </summary>
+        private unsafe void find_use_Click(object sender, EventArgs e)
+        {
+            int selectedIndex;
+            selectedIndex = this.find_list.SelectedIndex;
+            // Only indexes below MobCnt have records in the buffer.
+            if ((selectedIndex >= 0) && (selectedIndex < this.MobCnt))
+            {
+                int offset = selectedIndex * 0x88;
+                sbyte* name = ((sbyte*) this.MonsterBuffer) + offset + 4;
+                sbyte* end = name;
+                while (*end != 0)
+                {
+                    end++;
+                }
+                // The sbyte* constructor decodes the bytes with the system ANSI code page.
+                this.dtb_name = new string(name, 0, (int) (end - name));
+                this.SelectedId = Convert.ToString(*(int*) (((byte*) this.MonsterBuffer) + offset));
+                this.Close();
+            }
+            else if (this.dtb_name.Length > 0)
+            {
+                this.dtb_name = "";
+                this.SelectedId = "";
+                this.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,133 @@
+namespace AIConfig
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+    using System.Windows.Forms;
+
+    public partial class Patcher : Form
+    {
+        /// <summary>
+        /// Static and shared by every Patcher; set by cancel, and nothing here resets it.
+        /// </summary>
+        public static bool Storno;
+        public static unsafe sbyte* PatchAddress;
+        public static string PatchInfo;
+        /// <summary>
+        /// Static so other code can step the bar. Each new Patcher replaces it.
+        /// </summary>
+        public static ProgressBar progressBar1;
+        private Label tx_status;
+        private Button but_storno;
+        private Container components;
+
+        public Patcher()
+        {
+            bool flag;
+            flag = false;
+            try
+            {
+                this.InitializeComponent();
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+            {
+                try
+                {
+                    this.DisposeComponents();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+
+        private void DisposeComponents()
+        {
+            Container container = this.components;
+            if (container != null)
+            {
+                ((IDisposable) container).Dispose();
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            progressBar1 = new ProgressBar();
+            this.tx_status = new Label();
+            this.but_storno = new Button();
+            base.SuspendLayout();
+            progressBar1.Location = new Point(12, 0x19);
+            progressBar1.Name = "progressBar1";
+            progressBar1.Size = new Size(260, 0x17);
+            progressBar1.Step = 1;
+            progressBar1.Style = ProgressBarStyle.Continuous;
+            progressBar1.TabIndex = 0;
+            this.tx_status.AutoSize = true;
+            this.tx_status.Location = new Point(12, 9);
+            this.tx_status.Name = "tx_status";
+            this.tx_status.Size = new Size(0x62, 13);
+            this.tx_status.TabIndex = 1;
+            this.tx_status.Text = "Status: Připojuji k...";
+            this.but_storno.Location = new Point(0xc5, 0x36);
+            this.but_storno.Name = "but_storno";
+            this.but_storno.Size = new Size(0x4b, 0x17);
+            this.but_storno.TabIndex = 2;
+            this.but_storno.Text = "Stornovat";
+            this.but_storno.UseVisualStyleBackColor = true;
+            this.but_storno.Click += new EventHandler(this.but_storno_Click);
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x11c, 0x54);
+            base.Controls.Add(this.but_storno);
+            base.Controls.Add(this.tx_status);
+            base.Controls.Add(progressBar1);
+            base.FormBorderStyle = FormBorderStyle.FixedDialog;
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "Patcher";
+            base.ShowIcon = false;
+            base.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Reb-AI Patcher";
+            base.Shown += new EventHandler(this.Patcher_Shown);
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+
+        private void but_storno_Click(object sender, EventArgs e)
+        {
+            // Set before Close so code reading it after the dialog returns sees the cancel.
+            Storno = true;
+            this.Close();
+        }
+
+        /// <summary>
+        /// Runs on the UI thread once the form is visible; the dialog closes as soon as Initialize
+        /// returns.
+        /// </summary>
+        private unsafe void Patcher_Shown(object sender, EventArgs e)
+        {
+            Initialize(PatchAddress);
+            this.Close();
+        }
+    }
+}
