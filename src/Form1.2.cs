@@ -503,7 +503,7 @@ namespace AIConfig
             this.label132 = new System.Windows.Forms.Label();
             this.el_c_id = new System.Windows.Forms.TextBox();
             this.g_save = new System.Windows.Forms.Button();
-            this.version_info = new System.Windows.Forms.Label();
+            version_info = new System.Windows.Forms.Label();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.tabcontrol.SuspendLayout();

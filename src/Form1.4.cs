@@ -178,6 +178,7 @@ namespace AIConfig
             this.el_s_GroundSkillCount.Size = new System.Drawing.Size(38, 20);
             this.el_s_GroundSkillCount.TabIndex = 10;
             this.el_s_GroundSkillCount.Text = "0";
+            this.el_s_GroundSkillCount.TextChanged += new System.EventHandler(this.s_GroundSkillCount_TextChanged);
             //
             // el_s_evadehp
             //
@@ -509,12 +510,12 @@ namespace AIConfig
             //
             // version_info
             //
-            this.version_info.AutoSize = true;
-            this.version_info.Location = new System.Drawing.Point(9, 441);
-            this.version_info.Name = "version_info";
-            this.version_info.Size = new System.Drawing.Size(374, 13);
-            this.version_info.TabIndex = 2;
-            this.version_info.Text = "\'Reb-AI Configuration v1.4.0\' written by Pat Doe - E-mail: pat.doe@mail.example";
+            version_info.AutoSize = true;
+            version_info.Location = new System.Drawing.Point(9, 441);
+            version_info.Name = "version_info";
+            version_info.Size = new System.Drawing.Size(374, 13);
+            version_info.TabIndex = 2;
+            version_info.Text = "\'Reb-AI Configuration v1.4.0\' written by Pat Doe - E-mail: pat.doe@mail.example";
             //
             // toolTip1
             //
@@ -537,7 +538,7 @@ namespace AIConfig
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(526, 467);
-            this.Controls.Add(this.version_info);
+            this.Controls.Add(version_info);
             this.Controls.Add(this.g_save);
             this.Controls.Add(this.tabcontrol);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

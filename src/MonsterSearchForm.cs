@@ -1,8 +1,10 @@
 namespace AIConfig
 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
+    using System.IO;
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
@@ -19,6 +21,10 @@ namespace AIConfig
         public bool Find;
         public string dtb_name;
         public string SelectedId;
+        /// <summary>
+        /// The maps of each record of MonsterBuffer, in the same order.
+        /// </summary>
+        private List<string> locations = new List<string>();
         private TextBox find_name;
         private Label label1;
         private ListBox find_list;
@@ -279,6 +285,57 @@ namespace AIConfig
                 this.dtb_name = "";
                 this.SelectedId = "";
                 this.Close();
+            }
+        }
+
+        /// <summary>
+        /// Searches MonsterDB.txt (ID, name and maps, tab-separated): the query finds the monster
+        /// with that ID and every name that contains it, in file order.
+        /// </summary>
+        private unsafe void find_find_Click(object sender, EventArgs e)
+        {
+            string query = this.find_name.Text.Trim();
+            List<string> names = new List<string>();
+            this.Find = true;
+            this.find_use.Enabled = false;
+            this.find_list.Items.Clear();
+            this.find_list.Items.Add("");
+            this.find_list.Update();
+            this.MobCnt = 0;
+            this.locations.Clear();
+            foreach (string line in File.ReadAllLines("MonsterDB.txt"))
+            {
+                string[] fields = line.Split('\t');
+                int id;
+                if (fields.Length < 2 || !int.TryParse(fields[0], out id) || (fields[0] != query && fields[1].IndexOf(query, StringComparison.OrdinalIgnoreCase) < 0))
+                {
+                    continue;
+                }
+                this.MonsterBuffer = (MONSTER*) Module1.realloc(this.MonsterBuffer, (uint) ((this.MobCnt + 1) * 0x88));
+                MONSTER* monster = this.MonsterBuffer + this.MobCnt;
+                byte[] name = System.Text.Encoding.Default.GetBytes(fields[1]);
+                int length = Math.Min(name.Length, 0x83);
+                monster->ID = id;
+                Marshal.Copy(name, 0, (IntPtr) monster->Name, length);
+                monster->Name[length] = 0;
+                this.MobCnt++;
+                names.Add(fields[1]);
+                this.locations.Add(fields.Length > 2 ? fields[2] : "");
+            }
+            this.Find = false;
+            this.find_list.Items.Clear();
+            this.find_list.Items.AddRange(names.ToArray());
+        }
+
+        private unsafe void find_list_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int selectedIndex = this.find_list.SelectedIndex;
+            if (!this.Find && selectedIndex >= 0)
+            {
+                this.find_label_name.Text = "Jméno: " + this.find_list.Items[selectedIndex];
+                this.find_label_id.Text = "ID: " + this.MonsterBuffer[selectedIndex].ID;
+                this.find_label_locations.Text = this.locations[selectedIndex];
+                this.find_use.Enabled = true;
             }
         }
     }

@@ -3,6 +3,9 @@ namespace AIConfig
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.IO;
+    using System.Linq;
+    using System.Net;
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
@@ -128,6 +131,41 @@ namespace AIConfig
         {
             Initialize(PatchAddress);
             this.Close();
+        }
+
+        /// <summary>
+        /// Downloads every file that PatchInfo lists after its version line from _address into
+        /// the working folder, stepping the bar; writes PatchInfo to patch.txt only when all have
+        /// arrived. Stops when Storno is set.
+        /// </summary>
+        private unsafe void Initialize(sbyte* _address)
+        {
+            string address = new string(_address);
+            string[] files = PatchInfo.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).ToArray();
+            progressBar1.Maximum = files.Length;
+            using (WebClient web = new WebClient())
+            {
+                foreach (string file in files)
+                {
+                    this.tx_status.Text = "Status: Stahuji " + file;
+                    Application.DoEvents();
+                    if (Storno)
+                    {
+                        return;
+                    }
+                    try
+                    {
+                        web.DownloadFile(address + file, file);
+                    }
+                    catch (WebException ex)
+                    {
+                        MessageBox.Show("Soubor " + file + " nelze stáhnout: " + ex.Message, "Patch", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    progressBar1.PerformStep();
+                }
+            }
+            File.WriteAllText("patch.txt", PatchInfo);
         }
     }
 }

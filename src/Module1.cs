@@ -1,0 +1,21 @@
+namespace AIConfig
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Unmanaged memory, as the C runtime's malloc and realloc.
+    /// </summary>
+    internal static unsafe class Module1
+    {
+        public static void* malloc(uint size)
+        {
+            return (void*) Marshal.AllocHGlobal((IntPtr) size);
+        }
+
+        public static void* realloc(void* block, uint size)
+        {
+            return (void*) Marshal.ReAllocHGlobal((IntPtr) block, (IntPtr) size);
+        }
+    }
+}
