@@ -1323,7 +1323,8 @@ namespace AIConfig
                 return;
             }
             string address = ConfigurationManager.AppSettings["PatchAddress"];
-            string info;
+            string info = null;
+            string error = null;
             PatcherWaitingForm = new PatcherWaiting();
             PatcherWaitingForm.Show(this);
             PatcherWaitingForm.Init();
@@ -1336,13 +1337,14 @@ namespace AIConfig
             }
             catch (WebException ex)
             {
-                MessageBox.Show("Nelze zjistit aktuální patch: " + ex.Message, "Patch", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                error = ex.Message;
             }
-            finally
+            PatcherWaitingForm.Close();
+            PatcherWaiting.IsShowed = false;
+            if (info == null)
             {
-                PatcherWaitingForm.Close();
-                PatcherWaiting.IsShowed = false;
+                MessageBox.Show("Nelze zjistit aktuální patch: " + error, "Patch", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             string version = info.Split('\n')[0].Trim();
             if (File.Exists("patch.txt") && File.ReadAllText("patch.txt").Split('\n')[0].Trim() == version)
