@@ -1017,14 +1017,12 @@ namespace AIConfig
             string prefix = _list.Name.Substring(0, 3);
             TextBox id = (TextBox)Named(prefix + "c_id");
             TextBox name = (TextBox)Named(prefix + "c_name");
-            int number;
-            bool idValid = Valid(id, Number(id.Text, out number) && number > 0);
-            if (!(Valid(name, name.Text.Length > 0) && idValid))
+            if (!(TargetIdChanged(id) & TargetNameChanged(name)))
             {
                 return;
             }
             TargetEntry target = new TargetEntry();
-            target.Id = number;
+            target.Id = int.Parse(id.Text);
             target.Name = name.Text;
             target.Behav = ((ComboBox)Named(prefix + "c_behav")).SelectedIndex;
             target.Level = ((ComboBox)Named(prefix + "c_level")).SelectedIndex;
@@ -1032,7 +1030,7 @@ namespace AIConfig
             target.LongAtk = ((CheckBox)Named(prefix + "c_longatk")).Checked;
             target.Boost = ((CheckBox)Named(prefix + "c_boost")).Checked;
             int i = 0;
-            while (i < _list.Items.Count && ((TargetEntry)_list.Items[i]).Id != number)
+            while (i < _list.Items.Count && ((TargetEntry)_list.Items[i]).Id != target.Id)
             {
                 i++;
             }
@@ -1090,15 +1088,15 @@ namespace AIConfig
             ((CheckBox)Named(prefix + "c_boost")).Checked = target.Boost;
         }
 
-        private void TargetIdChanged(TextBox _box)
+        private bool TargetIdChanged(TextBox _box)
         {
             int number;
-            Valid(_box, Number(_box.Text, out number) && number > 0);
+            return Valid(_box, Number(_box.Text, out number) && number > 0);
         }
 
-        private void TargetNameChanged(TextBox _box)
+        private bool TargetNameChanged(TextBox _box)
         {
-            Valid(_box, _box.Text.Length > 0);
+            return Valid(_box, _box.Text.Length > 0);
         }
 
         private void li_c_add_Click(object sender, EventArgs e) { TargetAdd(li_c_list); }

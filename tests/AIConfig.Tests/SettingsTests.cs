@@ -13,15 +13,15 @@ namespace AIConfig.Tests
         {
             Ui.TempDir();
             Form1 form = new Form1();
-            Ui.Get<CheckBox>(form, "s_EnableKS").Checked = true;
             Ui.Get<ComboBox>(form, "lv_healinghands").SelectedIndex = 2;
+            Ui.Fire(form, "g_save_SelectionChangeCommitted", "lv_healinghands");
+            Assert.True(Ui.Get<Button>(form, "g_save").Enabled);
+            Ui.Get<CheckBox>(form, "s_EnableKS").Checked = true;
             Ui.Get<ComboBox>(form, "ei_s_OldHom").SelectedIndex = 1;
             Ui.Get<NumericUpDown>(form, "s_AfkTime").Value = 5;
             Ui.Get<TextBox>(form, "sp_healinghands").Text = "120";
-            Ui.Get<TextBox>(form, "el_s_GroundSkillCount").Text = "3";
             Ui.Get<TrackBar>(form, "li_s_attackhp_bar").Value = 40;
             Ui.Fire(form, "li_s_attackhp_bar_Scroll", "li_s_attackhp_bar");
-            Assert.True(Ui.Get<Button>(form, "g_save").Enabled);
             Ui.Fire(form, "g_save_Click", "g_save");
             Assert.False(Ui.Get<Button>(form, "g_save").Enabled);
             string[] lines = File.ReadAllLines("Config.lua");
@@ -35,7 +35,6 @@ namespace AIConfig.Tests
             Assert.Equal(1, Ui.Get<ComboBox>(again, "ei_s_OldHom").SelectedIndex);
             Assert.Equal(5, Ui.Get<NumericUpDown>(again, "s_AfkTime").Value);
             Assert.Equal("120", Ui.Get<TextBox>(again, "sp_healinghands").Text);
-            Assert.Equal("3", Ui.Get<TextBox>(again, "el_s_GroundSkillCount").Text);
             Assert.Equal("40", Ui.Get<TextBox>(again, "li_s_attackhp").Text);
             Assert.Equal(40, Ui.Get<TrackBar>(again, "li_s_attackhp_bar").Value);
             Assert.False(Ui.Get<Button>(again, "g_save").Enabled);
@@ -86,15 +85,17 @@ namespace AIConfig.Tests
         {
             Ui.TempDir();
             Form1 form = new Form1();
-            TextBox sp = Ui.Get<TextBox>(form, "sp_bulwark");
-            sp.Text = "1x";
-            Assert.Equal(Color.Red, sp.BackColor);
+            TextBox count = Ui.Get<TextBox>(form, "el_s_GroundSkillCount");
+            count.Text = "1x";
+            Assert.Equal(Color.Red, count.BackColor);
+            Assert.False(Ui.Get<Button>(form, "g_save").Enabled);
             Assert.Equal(new[] { "Chyba" }, Ui.Dialogs(() => Ui.Fire(form, "g_save_Click", "g_save")));
             Assert.False(File.Exists("Config.lua"));
-            sp.Text = "15";
-            Assert.Equal(Color.White, sp.BackColor);
+            count.Text = "3";
+            Assert.Equal(Color.White, count.BackColor);
+            Assert.True(Ui.Get<Button>(form, "g_save").Enabled);
             Ui.Fire(form, "g_save_Click", "g_save");
-            Assert.Contains("sp_bulwark = 15", File.ReadAllLines("Config.lua"));
+            Assert.Equal("3", Ui.Get<TextBox>(new Form1(), "el_s_GroundSkillCount").Text);
         }
 
         [Fact]
