@@ -598,6 +598,9 @@ namespace AIConfig
             AlignRight = new StringFormat();
             AlignRight.Alignment = StringAlignment.Far;
             AlignRight.LineAlignment = StringAlignment.Far;
+            // The main window's handle first: the search dialog makes its own at once, so it then
+            // stacks above the main window even where no window manager raises dialogs (Xvfb).
+            CreateHandle();
             DTBForm = new MonsterSearchForm();
             ImgCurs = (Image)res.GetObject("ImgCurs");
             ImgFloorCurs = (Image)res.GetObject("ImgFloorCurs");
