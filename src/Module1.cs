@@ -4,7 +4,7 @@ namespace AIConfig
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Unmanaged memory, as the C runtime's malloc and realloc.
+    /// Unmanaged memory, as the C runtime's malloc, realloc and free.
     /// </summary>
     internal static unsafe class Module1
     {
@@ -16,6 +16,11 @@ namespace AIConfig
         public static void* realloc(void* block, uint size)
         {
             return (void*) Marshal.ReAllocHGlobal((IntPtr) block, (IntPtr) size);
+        }
+
+        public static void free(void* block)
+        {
+            Marshal.FreeHGlobal((IntPtr) block);
         }
     }
 }

@@ -70,8 +70,10 @@ namespace AIConfig
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
         {
+            Module1.free(this.MonsterBuffer);
+            this.MonsterBuffer = null;
             if (A_0)
             {
                 try
