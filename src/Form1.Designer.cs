@@ -1,949 +1,1181 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace AIConfig
 {
-    public partial class Form1 : System.Windows.Forms.Form
+    public partial class Form1 : Form
     {
-        #region Windows Form Designer generated code
-
         /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
+        /// Creates every control and, with layout suspended, lays out the tab control, the main
+        /// tab and the start of the Lif tab; the Initialize methods it calls last go on tab by tab.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.lv_urgentescape.Size = new System.Drawing.Size(43, 21);
-            this.lv_urgentescape.TabIndex = 9;
-            this.lv_urgentescape.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(37, 65);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(78, 13);
-            this.label4.TabIndex = 8;
-            this.label4.Text = "Urgent Escape";
-            this.button3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button3.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button3.FlatAppearance.BorderSize = 0;
-            this.button3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
-            this.button3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.ForeColor = System.Drawing.Color.Transparent;
-            this.button3.Image = ((System.Drawing.Image)(resources.GetObject("button3.Image")));
-            this.button3.Location = new System.Drawing.Point(6, 59);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(25, 25);
-            this.button3.TabIndex = 7;
-            this.button3.UseVisualStyleBackColor = false;
-            this.sp_healinghands.Location = new System.Drawing.Point(123, 35);
-            this.sp_healinghands.MaxLength = 5;
-            this.sp_healinghands.Name = "sp_healinghands";
-            this.sp_healinghands.Size = new System.Drawing.Size(28, 20);
-            this.sp_healinghands.TabIndex = 6;
-            this.sp_healinghands.Text = "100";
-            this.sp_healinghands.TextChanged += new System.EventHandler(this.sp_skill_TextChanged);
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(110, 16);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(41, 13);
-            this.label5.TabIndex = 5;
-            this.label5.Text = "Min.SP";
-            this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(167, 16);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(33, 13);
-            this.label6.TabIndex = 4;
-            this.label6.Text = "Level";
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(6, 16);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(26, 13);
-            this.label7.TabIndex = 3;
-            this.label7.Text = "Skill";
-            this.lv_healinghands.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.lv_healinghands.FormattingEnabled = true;
-            this.lv_healinghands.Items.AddRange(new object[] {
+            this.tabcontrol = new System.Windows.Forms.TabControl();
+            this.main = new System.Windows.Forms.TabPage();
+            this.g_reset_skills = new System.Windows.Forms.Button();
+            this.group_max_move = new System.Windows.Forms.GroupBox();
+            this.s_MaxAttackView = new System.Windows.Forms.NumericUpDown();
+            this.s_MaxDistAttackMove = new System.Windows.Forms.NumericUpDown();
+            this.s_MinMoveDist = new System.Windows.Forms.NumericUpDown();
+            this.s_MaxMoveDist = new System.Windows.Forms.NumericUpDown();
+            this.s_DistToDefault = new System.Windows.Forms.Button();
+            this.l_MaxAttackView = new System.Windows.Forms.Label();
+            this.l_MaxDistAttackMove = new System.Windows.Forms.Label();
+            this.l_MinMoveDist = new System.Windows.Forms.Label();
+            this.l_MaxMoveDist = new System.Windows.Forms.Label();
+            this.s_EditDohled = new System.Windows.Forms.CheckBox();
+            this.patol_group = new System.Windows.Forms.GroupBox();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
+            this.patol_clear = new System.Windows.Forms.Button();
+            this.patol_draw = new System.Windows.Forms.Panel();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.friend_attack = new System.Windows.Forms.CheckBox();
+            this.friend_save = new System.Windows.Forms.Button();
+            this.friend_delete = new System.Windows.Forms.Button();
+            this.label137 = new System.Windows.Forms.Label();
+            this.friend_id = new System.Windows.Forms.TextBox();
+            this.label136 = new System.Windows.Forms.Label();
+            this.friend_name = new System.Windows.Forms.TextBox();
+            this.friend_help = new System.Windows.Forms.CheckBox();
+            this.friend_list = new System.Windows.Forms.ListBox();
+            this.group_settingAI = new System.Windows.Forms.GroupBox();
+            this.label135 = new System.Windows.Forms.Label();
+            this.l_invisible_time = new System.Windows.Forms.Label();
+            this.s_SkillDelay = new System.Windows.Forms.NumericUpDown();
+            this.s_InvisibleTime = new System.Windows.Forms.NumericUpDown();
+            this.s_AfkTime = new System.Windows.Forms.NumericUpDown();
+            this.l_afk_homun = new System.Windows.Forms.Label();
+            this.s_EnablePatrol = new System.Windows.Forms.CheckBox();
+            this.s_EnableFreeze = new System.Windows.Forms.CheckBox();
+            this.s_EnableKS = new System.Windows.Forms.CheckBox();
+            this.s_CheckPatch = new System.Windows.Forms.CheckBox();
+            this.lif = new System.Windows.Forms.TabPage();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.sp_urgentescape = new System.Windows.Forms.TextBox();
+            this.lv_urgentescape = new System.Windows.Forms.ComboBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.button3 = new System.Windows.Forms.Button();
+            this.sp_healinghands = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.lv_healinghands = new System.Windows.Forms.ComboBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.button4 = new System.Windows.Forms.Button();
+            this.li_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.li_s_HealsLessHP_bar = new System.Windows.Forms.TrackBar();
+            this.label25 = new System.Windows.Forms.Label();
+            this.li_s_OldHom = new System.Windows.Forms.ComboBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.li_s_HealsLessHP = new System.Windows.Forms.TextBox();
+            this.li_s_evadehp = new System.Windows.Forms.TextBox();
+            this.li_s_attackhp = new System.Windows.Forms.TextBox();
+            this.li_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label27 = new System.Windows.Forms.Label();
+            this.li_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label28 = new System.Windows.Forms.Label();
+            this.li_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.li_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.li_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.comboBox6 = new System.Windows.Forms.ComboBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.li_c_up = new System.Windows.Forms.Button();
+            this.li_c_down = new System.Windows.Forms.Button();
+            this.li_c_longatk = new System.Windows.Forms.CheckBox();
+            this.li_c_finddb = new System.Windows.Forms.Button();
+            this.li_c_delete = new System.Windows.Forms.Button();
+            this.li_c_add = new System.Windows.Forms.Button();
+            this.li_c_boost = new System.Windows.Forms.CheckBox();
+            this.li_c_level = new System.Windows.Forms.ComboBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.li_c_behav = new System.Windows.Forms.ComboBox();
+            this.li_c_name = new System.Windows.Forms.TextBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.li_c_id = new System.Windows.Forms.TextBox();
+            this.amistr = new System.Windows.Forms.TabPage();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.sp_bloodlust = new System.Windows.Forms.TextBox();
+            this.lv_bloodlust = new System.Windows.Forms.ComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
+            this.sp_bulwark = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.lv_bulwark = new System.Windows.Forms.ComboBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.button2 = new System.Windows.Forms.Button();
+            this.am_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.trackBar1 = new System.Windows.Forms.TrackBar();
+            this.label37 = new System.Windows.Forms.Label();
+            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.am_s_evadehp = new System.Windows.Forms.TextBox();
+            this.am_s_attackhp = new System.Windows.Forms.TextBox();
+            this.am_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label39 = new System.Windows.Forms.Label();
+            this.am_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label40 = new System.Windows.Forms.Label();
+            this.am_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.am_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.am_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.am_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.am_c_up = new System.Windows.Forms.Button();
+            this.am_c_down = new System.Windows.Forms.Button();
+            this.am_c_longatk = new System.Windows.Forms.CheckBox();
+            this.am_c_finddb = new System.Windows.Forms.Button();
+            this.am_c_delete = new System.Windows.Forms.Button();
+            this.am_c_add = new System.Windows.Forms.Button();
+            this.am_c_boost = new System.Windows.Forms.CheckBox();
+            this.am_c_level = new System.Windows.Forms.ComboBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.am_c_behav = new System.Windows.Forms.ComboBox();
+            this.am_c_name = new System.Windows.Forms.TextBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.am_c_id = new System.Windows.Forms.TextBox();
+            this.filir = new System.Windows.Forms.TabPage();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.sp_accflight = new System.Windows.Forms.TextBox();
+            this.lv_accflight = new System.Windows.Forms.ComboBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.button12 = new System.Windows.Forms.Button();
+            this.sp_flitting = new System.Windows.Forms.TextBox();
+            this.lv_flitting = new System.Windows.Forms.ComboBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.button5 = new System.Windows.Forms.Button();
+            this.sp_moonlight = new System.Windows.Forms.TextBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.lv_moonlight = new System.Windows.Forms.ComboBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.button6 = new System.Windows.Forms.Button();
+            this.fi_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.fi_s_HealsLessHP_bar = new System.Windows.Forms.TrackBar();
+            this.label51 = new System.Windows.Forms.Label();
+            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.fi_s_evadehp = new System.Windows.Forms.TextBox();
+            this.fi_s_attackhp = new System.Windows.Forms.TextBox();
+            this.fi_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label53 = new System.Windows.Forms.Label();
+            this.fi_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label54 = new System.Windows.Forms.Label();
+            this.fi_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.fi_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.fi_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.fi_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label55 = new System.Windows.Forms.Label();
+            this.fi_c_up = new System.Windows.Forms.Button();
+            this.fi_c_down = new System.Windows.Forms.Button();
+            this.fi_c_longatk = new System.Windows.Forms.CheckBox();
+            this.fi_c_finddb = new System.Windows.Forms.Button();
+            this.fi_c_delete = new System.Windows.Forms.Button();
+            this.fi_c_add = new System.Windows.Forms.Button();
+            this.fi_c_boost = new System.Windows.Forms.CheckBox();
+            this.fi_c_level = new System.Windows.Forms.ComboBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.fi_c_behav = new System.Windows.Forms.ComboBox();
+            this.fi_c_name = new System.Windows.Forms.TextBox();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.fi_c_id = new System.Windows.Forms.TextBox();
+            this.vanilmirth = new System.Windows.Forms.TabPage();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.sp_chaotic = new System.Windows.Forms.TextBox();
+            this.lv_chaotic = new System.Windows.Forms.ComboBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.button7 = new System.Windows.Forms.Button();
+            this.sp_caprice = new System.Windows.Forms.TextBox();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.lv_caprice = new System.Windows.Forms.ComboBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.button8 = new System.Windows.Forms.Button();
+            this.va_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.va_s_HealsLessHP_bar = new System.Windows.Forms.TrackBar();
+            this.label66 = new System.Windows.Forms.Label();
+            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.label67 = new System.Windows.Forms.Label();
+            this.va_s_HealsLessHP = new System.Windows.Forms.TextBox();
+            this.va_s_evadehp = new System.Windows.Forms.TextBox();
+            this.va_s_attackhp = new System.Windows.Forms.TextBox();
+            this.va_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label68 = new System.Windows.Forms.Label();
+            this.va_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label69 = new System.Windows.Forms.Label();
+            this.va_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.va_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.va_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.comboBox7 = new System.Windows.Forms.ComboBox();
+            this.label70 = new System.Windows.Forms.Label();
+            this.va_c_up = new System.Windows.Forms.Button();
+            this.va_c_down = new System.Windows.Forms.Button();
+            this.va_c_longatk = new System.Windows.Forms.CheckBox();
+            this.va_c_finddb = new System.Windows.Forms.Button();
+            this.va_c_delete = new System.Windows.Forms.Button();
+            this.va_c_add = new System.Windows.Forms.Button();
+            this.va_c_boost = new System.Windows.Forms.CheckBox();
+            this.va_c_level = new System.Windows.Forms.ComboBox();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.va_c_behav = new System.Windows.Forms.ComboBox();
+            this.va_c_name = new System.Windows.Forms.TextBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.va_c_id = new System.Windows.Forms.TextBox();
+            this.eira = new System.Windows.Forms.TabPage();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.sp_xenoslasher = new System.Windows.Forms.TextBox();
+            this.lv_xenoslasher = new System.Windows.Forms.ComboBox();
+            this.label77 = new System.Windows.Forms.Label();
+            this.button11 = new System.Windows.Forms.Button();
+            this.sp_erasecutter = new System.Windows.Forms.TextBox();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.lv_erasecutter = new System.Windows.Forms.ComboBox();
+            this.label81 = new System.Windows.Forms.Label();
+            this.button13 = new System.Windows.Forms.Button();
+            this.ei_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.label82 = new System.Windows.Forms.Label();
+            this.ei_s_OldHom = new System.Windows.Forms.ComboBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.ei_s_GroundSkillCount = new System.Windows.Forms.TextBox();
+            this.ei_s_evadehp = new System.Windows.Forms.TextBox();
+            this.ei_s_attackhp = new System.Windows.Forms.TextBox();
+            this.ei_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label84 = new System.Windows.Forms.Label();
+            this.ei_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label85 = new System.Windows.Forms.Label();
+            this.ei_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.ei_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.ei_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.ei_c_up = new System.Windows.Forms.Button();
+            this.ei_c_down = new System.Windows.Forms.Button();
+            this.ei_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.ei_c_longatk = new System.Windows.Forms.CheckBox();
+            this.ei_c_finddb = new System.Windows.Forms.Button();
+            this.ei_c_delete = new System.Windows.Forms.Button();
+            this.ei_c_add = new System.Windows.Forms.Button();
+            this.ei_c_boost = new System.Windows.Forms.CheckBox();
+            this.ei_c_level = new System.Windows.Forms.ComboBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.ei_c_behav = new System.Windows.Forms.ComboBox();
+            this.ei_c_name = new System.Windows.Forms.TextBox();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.ei_c_id = new System.Windows.Forms.TextBox();
+            this.bayeri = new System.Windows.Forms.TabPage();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.sp_steinwand = new System.Windows.Forms.TextBox();
+            this.sp_heilage = new System.Windows.Forms.TextBox();
+            this.lv_steinwand = new System.Windows.Forms.ComboBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.lv_heilage = new System.Windows.Forms.ComboBox();
+            this.button20 = new System.Windows.Forms.Button();
+            this.label103 = new System.Windows.Forms.Label();
+            this.button14 = new System.Windows.Forms.Button();
+            this.sp_goldene = new System.Windows.Forms.TextBox();
+            this.lv_goldene = new System.Windows.Forms.ComboBox();
+            this.label75 = new System.Windows.Forms.Label();
+            this.button9 = new System.Windows.Forms.Button();
+            this.sp_stahlhorn = new System.Windows.Forms.TextBox();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.lv_stahlhorn = new System.Windows.Forms.ComboBox();
+            this.label93 = new System.Windows.Forms.Label();
+            this.button10 = new System.Windows.Forms.Button();
+            this.ba_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.label94 = new System.Windows.Forms.Label();
+            this.ba_s_OldHom = new System.Windows.Forms.ComboBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.ba_s_GroundSkillCount = new System.Windows.Forms.TextBox();
+            this.ba_s_evadehp = new System.Windows.Forms.TextBox();
+            this.ba_s_attackhp = new System.Windows.Forms.TextBox();
+            this.ba_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label96 = new System.Windows.Forms.Label();
+            this.ba_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label97 = new System.Windows.Forms.Label();
+            this.ba_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.ba_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.ba_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.ba_c_up = new System.Windows.Forms.Button();
+            this.ba_c_down = new System.Windows.Forms.Button();
+            this.ba_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label98 = new System.Windows.Forms.Label();
+            this.ba_c_longatk = new System.Windows.Forms.CheckBox();
+            this.ba_c_finddb = new System.Windows.Forms.Button();
+            this.ba_c_delete = new System.Windows.Forms.Button();
+            this.ba_c_add = new System.Windows.Forms.Button();
+            this.ba_c_boost = new System.Windows.Forms.CheckBox();
+            this.ba_c_level = new System.Windows.Forms.ComboBox();
+            this.label99 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.ba_c_behav = new System.Windows.Forms.ComboBox();
+            this.ba_c_name = new System.Windows.Forms.TextBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label102 = new System.Windows.Forms.Label();
+            this.ba_c_id = new System.Windows.Forms.TextBox();
+            this.sera = new System.Windows.Forms.TabPage();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.sp_poison = new System.Windows.Forms.TextBox();
+            this.lv_poison = new System.Windows.Forms.ComboBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.button15 = new System.Windows.Forms.Button();
+            this.sp_needle = new System.Windows.Forms.TextBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.lv_needle = new System.Windows.Forms.ComboBox();
+            this.label108 = new System.Windows.Forms.Label();
+            this.button16 = new System.Windows.Forms.Button();
+            this.se_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.label109 = new System.Windows.Forms.Label();
+            this.se_s_OldHom = new System.Windows.Forms.ComboBox();
+            this.label110 = new System.Windows.Forms.Label();
+            this.se_s_GroundSkillCount = new System.Windows.Forms.TextBox();
+            this.se_s_evadehp = new System.Windows.Forms.TextBox();
+            this.se_s_attackhp = new System.Windows.Forms.TextBox();
+            this.se_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label111 = new System.Windows.Forms.Label();
+            this.se_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label112 = new System.Windows.Forms.Label();
+            this.se_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.se_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.se_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.se_c_up = new System.Windows.Forms.Button();
+            this.se_c_down = new System.Windows.Forms.Button();
+            this.se_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label113 = new System.Windows.Forms.Label();
+            this.se_c_longatk = new System.Windows.Forms.CheckBox();
+            this.se_c_finddb = new System.Windows.Forms.Button();
+            this.se_c_delete = new System.Windows.Forms.Button();
+            this.se_c_add = new System.Windows.Forms.Button();
+            this.se_c_boost = new System.Windows.Forms.CheckBox();
+            this.se_c_level = new System.Windows.Forms.ComboBox();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.se_c_behav = new System.Windows.Forms.ComboBox();
+            this.se_c_name = new System.Windows.Forms.TextBox();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.se_c_id = new System.Windows.Forms.TextBox();
+            this.dieter = new System.Windows.Forms.TabPage();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.sp_pyro = new System.Windows.Forms.TextBox();
+            this.lv_pyro = new System.Windows.Forms.ComboBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.ico_pyro = new System.Windows.Forms.Button();
+            this.sp_magma = new System.Windows.Forms.TextBox();
+            this.lv_magma = new System.Windows.Forms.ComboBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.ico_magma = new System.Windows.Forms.Button();
+            this.sp_lava = new System.Windows.Forms.TextBox();
+            this.lv_lava = new System.Windows.Forms.ComboBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.ico_lava = new System.Windows.Forms.Button();
+            this.sp_volcanic = new System.Windows.Forms.TextBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.lv_volcanic = new System.Windows.Forms.ComboBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.ico_volcanic = new System.Windows.Forms.Button();
+            this.di_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.di_s_OldHom = new System.Windows.Forms.ComboBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.di_s_GroundSkillCount = new System.Windows.Forms.TextBox();
+            this.di_s_evadehp = new System.Windows.Forms.TextBox();
+            this.di_s_attackhp = new System.Windows.Forms.TextBox();
+            this.di_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label11 = new System.Windows.Forms.Label();
+            this.di_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label9 = new System.Windows.Forms.Label();
+            this.di_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.di_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.di_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.di_c_up = new System.Windows.Forms.Button();
+            this.di_c_down = new System.Windows.Forms.Button();
+            this.di_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.di_c_longatk = new System.Windows.Forms.CheckBox();
+            this.di_c_finddb = new System.Windows.Forms.Button();
+            this.di_c_delete = new System.Windows.Forms.Button();
+            this.di_c_add = new System.Windows.Forms.Button();
+            this.di_c_boost = new System.Windows.Forms.CheckBox();
+            this.di_c_level = new System.Windows.Forms.ComboBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.di_c_behav = new System.Windows.Forms.ComboBox();
+            this.di_c_name = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.di_c_id = new System.Windows.Forms.TextBox();
+            this.eleanor = new System.Windows.Forms.TabPage();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.sp_midnight = new System.Windows.Forms.TextBox();
+            this.lv_midnight = new System.Windows.Forms.ComboBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.button17 = new System.Windows.Forms.Button();
+            this.sp_silvervein = new System.Windows.Forms.TextBox();
+            this.lv_silvervein = new System.Windows.Forms.ComboBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.button18 = new System.Windows.Forms.Button();
+            this.sp_sonicclaw = new System.Windows.Forms.TextBox();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
+            this.lv_sonicclaw = new System.Windows.Forms.ComboBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.button19 = new System.Windows.Forms.Button();
+            this.el_c_list = new System.Windows.Forms.ListBox();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.label124 = new System.Windows.Forms.Label();
+            this.el_s_OldHom = new System.Windows.Forms.ComboBox();
+            this.label125 = new System.Windows.Forms.Label();
+            this.el_s_GroundSkillCount = new System.Windows.Forms.TextBox();
+            this.el_s_evadehp = new System.Windows.Forms.TextBox();
+            this.el_s_attackhp = new System.Windows.Forms.TextBox();
+            this.el_s_evadehp_bar = new System.Windows.Forms.TrackBar();
+            this.label126 = new System.Windows.Forms.Label();
+            this.el_s_attackhp_bar = new System.Windows.Forms.TrackBar();
+            this.label127 = new System.Windows.Forms.Label();
+            this.el_s_AttackToUndefined = new System.Windows.Forms.CheckBox();
+            this.el_s_HelpOwnDamaged = new System.Windows.Forms.CheckBox();
+            this.el_s_HelpOwnAttack = new System.Windows.Forms.CheckBox();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.el_c_up = new System.Windows.Forms.Button();
+            this.el_c_down = new System.Windows.Forms.Button();
+            this.el_c_sktype = new System.Windows.Forms.ComboBox();
+            this.label128 = new System.Windows.Forms.Label();
+            this.el_c_longatk = new System.Windows.Forms.CheckBox();
+            this.el_c_finddb = new System.Windows.Forms.Button();
+            this.el_c_delete = new System.Windows.Forms.Button();
+            this.el_c_add = new System.Windows.Forms.Button();
+            this.el_c_boost = new System.Windows.Forms.CheckBox();
+            this.el_c_level = new System.Windows.Forms.ComboBox();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.el_c_behav = new System.Windows.Forms.ComboBox();
+            this.el_c_name = new System.Windows.Forms.TextBox();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.el_c_id = new System.Windows.Forms.TextBox();
+            this.g_save = new System.Windows.Forms.Button();
+            version_info = new System.Windows.Forms.Label();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.tabcontrol.SuspendLayout();
+            this.main.SuspendLayout();
+            this.group_max_move.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.s_MaxAttackView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.s_MaxDistAttackMove)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.s_MinMoveDist)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.s_MaxMoveDist)).BeginInit();
+            this.patol_group.SuspendLayout();
+            this.groupBox29.SuspendLayout();
+            this.group_settingAI.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.s_SkillDelay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.s_InvisibleTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.s_AfkTime)).BeginInit();
+            this.lif.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.li_s_HealsLessHP_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.li_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.li_s_attackhp_bar)).BeginInit();
+            this.groupBox6.SuspendLayout();
+            this.amistr.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.am_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.am_s_attackhp_bar)).BeginInit();
+            this.groupBox9.SuspendLayout();
+            this.filir.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fi_s_HealsLessHP_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fi_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fi_s_attackhp_bar)).BeginInit();
+            this.groupBox12.SuspendLayout();
+            this.vanilmirth.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.va_s_HealsLessHP_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.va_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.va_s_attackhp_bar)).BeginInit();
+            this.groupBox15.SuspendLayout();
+            this.eira.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ei_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ei_s_attackhp_bar)).BeginInit();
+            this.groupBox18.SuspendLayout();
+            this.bayeri.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ba_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ba_s_attackhp_bar)).BeginInit();
+            this.groupBox21.SuspendLayout();
+            this.sera.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.se_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.se_s_attackhp_bar)).BeginInit();
+            this.groupBox24.SuspendLayout();
+            this.dieter.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.di_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.di_s_attackhp_bar)).BeginInit();
+            this.groupBox4.SuspendLayout();
+            this.eleanor.SuspendLayout();
+            this.groupBox25.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.el_s_evadehp_bar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.el_s_attackhp_bar)).BeginInit();
+            this.groupBox27.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabcontrol
+            // 
+            this.tabcontrol.Controls.Add(this.main);
+            this.tabcontrol.Controls.Add(this.lif);
+            this.tabcontrol.Controls.Add(this.amistr);
+            this.tabcontrol.Controls.Add(this.filir);
+            this.tabcontrol.Controls.Add(this.vanilmirth);
+            this.tabcontrol.Controls.Add(this.eira);
+            this.tabcontrol.Controls.Add(this.bayeri);
+            this.tabcontrol.Controls.Add(this.sera);
+            this.tabcontrol.Controls.Add(this.dieter);
+            this.tabcontrol.Controls.Add(this.eleanor);
+            this.tabcontrol.Location = new System.Drawing.Point(12, 12);
+            this.tabcontrol.Name = "tabcontrol";
+            this.tabcontrol.SelectedIndex = 0;
+            this.tabcontrol.Size = new System.Drawing.Size(502, 418);
+            this.tabcontrol.TabIndex = 0;
+            // 
+            // main
+            // 
+            this.main.Controls.Add(this.g_reset_skills);
+            this.main.Controls.Add(this.group_max_move);
+            this.main.Controls.Add(this.patol_group);
+            this.main.Controls.Add(this.groupBox29);
+            this.main.Controls.Add(this.group_settingAI);
+            this.main.Controls.Add(this.s_CheckPatch);
+            this.main.Location = new System.Drawing.Point(4, 22);
+            this.main.Name = "main";
+            this.main.Padding = new System.Windows.Forms.Padding(3);
+            this.main.Size = new System.Drawing.Size(494, 392);
+            this.main.TabIndex = 0;
+            this.main.Text = "Hlavní nastavení";
+            this.main.UseVisualStyleBackColor = true;
+            // 
+            // g_reset_skills
+            // 
+            this.g_reset_skills.Location = new System.Drawing.Point(12, 363);
+            this.g_reset_skills.Name = "g_reset_skills";
+            this.g_reset_skills.Size = new System.Drawing.Size(196, 23);
+            this.g_reset_skills.TabIndex = 13;
+            this.g_reset_skills.Text = "Vrátit skilly na původní hodnoty";
+            this.g_reset_skills.UseVisualStyleBackColor = true;
+            this.g_reset_skills.Click += new System.EventHandler(this.g_reset_skills_Click);
+            // 
+            // group_max_move
+            // 
+            this.group_max_move.Controls.Add(this.s_MaxAttackView);
+            this.group_max_move.Controls.Add(this.s_MaxDistAttackMove);
+            this.group_max_move.Controls.Add(this.s_MinMoveDist);
+            this.group_max_move.Controls.Add(this.s_MaxMoveDist);
+            this.group_max_move.Controls.Add(this.s_DistToDefault);
+            this.group_max_move.Controls.Add(this.l_MaxAttackView);
+            this.group_max_move.Controls.Add(this.l_MaxDistAttackMove);
+            this.group_max_move.Controls.Add(this.l_MinMoveDist);
+            this.group_max_move.Controls.Add(this.l_MaxMoveDist);
+            this.group_max_move.Controls.Add(this.s_EditDohled);
+            this.group_max_move.Location = new System.Drawing.Point(6, 183);
+            this.group_max_move.Name = "group_max_move";
+            this.group_max_move.Size = new System.Drawing.Size(208, 151);
+            this.group_max_move.TabIndex = 3;
+            this.group_max_move.TabStop = false;
+            this.group_max_move.Text = "Nastavení dosahu a dohledu";
+            // 
+            // s_MaxAttackView
+            // 
+            this.s_MaxAttackView.Location = new System.Drawing.Point(129, 121);
+            this.s_MaxAttackView.Maximum = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
+            this.s_MaxAttackView.Name = "s_MaxAttackView";
+            this.s_MaxAttackView.Size = new System.Drawing.Size(60, 20);
+            this.s_MaxAttackView.TabIndex = 14;
+            this.s_MaxAttackView.Value = new decimal(new int[] {
+            13,
+            0,
+            0,
+            0});
+            this.s_MaxAttackView.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // s_MaxDistAttackMove
+            // 
+            this.s_MaxDistAttackMove.Location = new System.Drawing.Point(129, 95);
+            this.s_MaxDistAttackMove.Maximum = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
+            this.s_MaxDistAttackMove.Name = "s_MaxDistAttackMove";
+            this.s_MaxDistAttackMove.Size = new System.Drawing.Size(60, 20);
+            this.s_MaxDistAttackMove.TabIndex = 14;
+            this.s_MaxDistAttackMove.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.s_MaxDistAttackMove.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // s_MinMoveDist
+            // 
+            this.s_MinMoveDist.Location = new System.Drawing.Point(129, 69);
+            this.s_MinMoveDist.Maximum = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
+            this.s_MinMoveDist.Name = "s_MinMoveDist";
+            this.s_MinMoveDist.Size = new System.Drawing.Size(60, 20);
+            this.s_MinMoveDist.TabIndex = 14;
+            this.s_MinMoveDist.Value = new decimal(new int[] {
+            3,
+            0,
+            0,
+            0});
+            this.s_MinMoveDist.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // s_MaxMoveDist
+            // 
+            this.s_MaxMoveDist.Location = new System.Drawing.Point(129, 43);
+            this.s_MaxMoveDist.Maximum = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
+            this.s_MaxMoveDist.Name = "s_MaxMoveDist";
+            this.s_MaxMoveDist.Size = new System.Drawing.Size(60, 20);
+            this.s_MaxMoveDist.TabIndex = 13;
+            this.s_MaxMoveDist.Value = new decimal(new int[] {
+            13,
+            0,
+            0,
+            0});
+            this.s_MaxMoveDist.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // s_DistToDefault
+            // 
+            this.s_DistToDefault.Location = new System.Drawing.Point(77, 15);
+            this.s_DistToDefault.Name = "s_DistToDefault";
+            this.s_DistToDefault.Size = new System.Drawing.Size(125, 23);
+            this.s_DistToDefault.TabIndex = 12;
+            this.s_DistToDefault.Text = "Vrátit původní hodnoty";
+            this.s_DistToDefault.UseVisualStyleBackColor = true;
+            this.s_DistToDefault.Click += new System.EventHandler(this.s_DistToDefault_Click);
+            // 
+            // l_MaxAttackView
+            // 
+            this.l_MaxAttackView.AutoSize = true;
+            this.l_MaxAttackView.Location = new System.Drawing.Point(6, 123);
+            this.l_MaxAttackView.Name = "l_MaxAttackView";
+            this.l_MaxAttackView.Size = new System.Drawing.Size(112, 13);
+            this.l_MaxAttackView.TabIndex = 11;
+            this.l_MaxAttackView.Text = "Max. dohled od alcha:";
+            this.l_MaxAttackView.MouseHover += new System.EventHandler(this.l_MaxAttackView_MouseHover);
+            // 
+            // l_MaxDistAttackMove
+            // 
+            this.l_MaxDistAttackMove.AutoSize = true;
+            this.l_MaxDistAttackMove.Location = new System.Drawing.Point(6, 97);
+            this.l_MaxDistAttackMove.Name = "l_MaxDistAttackMove";
+            this.l_MaxDistAttackMove.Size = new System.Drawing.Size(107, 13);
+            this.l_MaxDistAttackMove.TabIndex = 9;
+            this.l_MaxDistAttackMove.Text = "Max. dálka při útoku:";
+            this.l_MaxDistAttackMove.MouseHover += new System.EventHandler(this.l_MaxDistAttackMove_MouseHover);
+            // 
+            // l_MinMoveDist
+            // 
+            this.l_MinMoveDist.AutoSize = true;
+            this.l_MinMoveDist.Location = new System.Drawing.Point(6, 71);
+            this.l_MinMoveDist.Name = "l_MinMoveDist";
+            this.l_MinMoveDist.Size = new System.Drawing.Size(106, 13);
+            this.l_MinMoveDist.TabIndex = 7;
+            this.l_MinMoveDist.Text = "Min. pohyb od alcha:";
+            this.l_MinMoveDist.MouseHover += new System.EventHandler(this.l_MinMoveDist_MouseHover);
+            // 
+            // l_MaxMoveDist
+            // 
+            this.l_MaxMoveDist.AutoSize = true;
+            this.l_MaxMoveDist.Location = new System.Drawing.Point(6, 45);
+            this.l_MaxMoveDist.Name = "l_MaxMoveDist";
+            this.l_MaxMoveDist.Size = new System.Drawing.Size(109, 13);
+            this.l_MaxMoveDist.TabIndex = 5;
+            this.l_MaxMoveDist.Text = "Max. pohyb od alcha:";
+            this.l_MaxMoveDist.MouseHover += new System.EventHandler(this.l_MaxMoveDist_MouseHover);
+            // 
+            // s_EditDohled
+            // 
+            this.s_EditDohled.AutoSize = true;
+            this.s_EditDohled.Location = new System.Drawing.Point(6, 19);
+            this.s_EditDohled.Name = "s_EditDohled";
+            this.s_EditDohled.Size = new System.Drawing.Size(65, 17);
+            this.s_EditDohled.TabIndex = 1;
+            this.s_EditDohled.Text = "Editovat";
+            this.s_EditDohled.UseVisualStyleBackColor = true;
+            this.s_EditDohled.CheckedChanged += new System.EventHandler(this.s_EditDohled_CheckedChanged);
+            this.s_EditDohled.MouseHover += new System.EventHandler(this.s_EditDohled_MouseHover);
+            // 
+            // patol_group
+            // 
+            this.patol_group.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("patol_group.BackgroundImage")));
+            this.patol_group.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.patol_group.Controls.Add(this.label142);
+            this.patol_group.Controls.Add(this.label143);
+            this.patol_group.Controls.Add(this.label140);
+            this.patol_group.Controls.Add(this.label141);
+            this.patol_group.Controls.Add(this.label139);
+            this.patol_group.Controls.Add(this.label138);
+            this.patol_group.Controls.Add(this.patol_clear);
+            this.patol_group.Controls.Add(this.patol_draw);
+            this.patol_group.Location = new System.Drawing.Point(220, 172);
+            this.patol_group.Name = "patol_group";
+            this.patol_group.Size = new System.Drawing.Size(268, 214);
+            this.patol_group.TabIndex = 2;
+            this.patol_group.TabStop = false;
+            this.patol_group.Text = "Nastavení pohybu hlídky ( Patrol )";
+            // 
+            // label142
+            // 
+            this.label142.AutoSize = true;
+            this.label142.Location = new System.Drawing.Point(26, 112);
+            this.label142.Name = "label142";
+            this.label142.Size = new System.Drawing.Size(41, 13);
+            this.label142.TabIndex = 8;
+            this.label142.Text = "Přesun";
+            // 
+            // label143
+            // 
+            this.label143.AutoSize = true;
+            this.label143.Location = new System.Drawing.Point(6, 86);
+            this.label143.Name = "label143";
+            this.label143.Size = new System.Drawing.Size(59, 26);
+            this.label143.TabIndex = 7;
+            this.label143.Text = "Držení \r\nlevého tlč.:";
+            // 
+            // label140
+            // 
+            this.label140.AutoSize = true;
+            this.label140.Location = new System.Drawing.Point(25, 66);
+            this.label140.Name = "label140";
+            this.label140.Size = new System.Drawing.Size(42, 13);
+            this.label140.TabIndex = 6;
+            this.label140.Text = "Smazat";
+            // 
+            // label141
+            // 
+            this.label141.AutoSize = true;
+            this.label141.Location = new System.Drawing.Point(6, 53);
+            this.label141.Name = "label141";
+            this.label141.Size = new System.Drawing.Size(61, 13);
+            this.label141.TabIndex = 5;
+            this.label141.Text = "Pravé tlač.:";
+            // 
+            // label139
+            // 
+            this.label139.AutoSize = true;
+            this.label139.Location = new System.Drawing.Point(24, 29);
+            this.label139.Name = "label139";
+            this.label139.Size = new System.Drawing.Size(43, 13);
+            this.label139.TabIndex = 4;
+            this.label139.Text = "Vytvořit";
+            // 
+            // label138
+            // 
+            this.label138.AutoSize = true;
+            this.label138.Location = new System.Drawing.Point(6, 16);
+            this.label138.Name = "label138";
+            this.label138.Size = new System.Drawing.Size(57, 13);
+            this.label138.TabIndex = 3;
+            this.label138.Text = "Levé tlač.:";
+            // 
+            // patol_clear
+            // 
+            this.patol_clear.Location = new System.Drawing.Point(6, 185);
+            this.patol_clear.Name = "patol_clear";
+            this.patol_clear.Size = new System.Drawing.Size(61, 23);
+            this.patol_clear.TabIndex = 1;
+            this.patol_clear.Text = "Vyčistit";
+            this.patol_clear.UseVisualStyleBackColor = true;
+            this.patol_clear.Click += new System.EventHandler(this.patol_clear_Click);
+            this.patol_clear.MouseHover += new System.EventHandler(this.patol_clear_MouseHover);
+            // 
+            // patol_draw
+            // 
+            this.patol_draw.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.patol_draw.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("patol_draw.BackgroundImage")));
+            this.patol_draw.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.patol_draw.Location = new System.Drawing.Point(73, 19);
+            this.patol_draw.Name = "patol_draw";
+            this.patol_draw.Size = new System.Drawing.Size(188, 188);
+            this.patol_draw.TabIndex = 0;
+            this.patol_draw.Paint += new System.Windows.Forms.PaintEventHandler(this.patol_draw_Paint);
+            this.patol_draw.MouseMove += new System.Windows.Forms.MouseEventHandler(this.patol_draw_MouseMove);
+            this.patol_draw.MouseDown += new System.Windows.Forms.MouseEventHandler(this.patol_draw_MouseDown);
+            this.patol_draw.MouseUp += new System.Windows.Forms.MouseEventHandler(this.patol_draw_MouseUp);
+            // 
+            // groupBox29
+            // 
+            this.groupBox29.Controls.Add(this.friend_attack);
+            this.groupBox29.Controls.Add(this.friend_save);
+            this.groupBox29.Controls.Add(this.friend_delete);
+            this.groupBox29.Controls.Add(this.label137);
+            this.groupBox29.Controls.Add(this.friend_id);
+            this.groupBox29.Controls.Add(this.label136);
+            this.groupBox29.Controls.Add(this.friend_name);
+            this.groupBox29.Controls.Add(this.friend_help);
+            this.groupBox29.Controls.Add(this.friend_list);
+            this.groupBox29.Location = new System.Drawing.Point(220, 6);
+            this.groupBox29.Name = "groupBox29";
+            this.groupBox29.Size = new System.Drawing.Size(268, 160);
+            this.groupBox29.TabIndex = 1;
+            this.groupBox29.TabStop = false;
+            this.groupBox29.Text = "List přátel";
+            // 
+            // friend_attack
+            // 
+            this.friend_attack.AutoSize = true;
+            this.friend_attack.Location = new System.Drawing.Point(6, 107);
+            this.friend_attack.Name = "friend_attack";
+            this.friend_attack.Size = new System.Drawing.Size(87, 17);
+            this.friend_attack.TabIndex = 8;
+            this.friend_attack.Text = "Útočit v PVP";
+            this.friend_attack.UseVisualStyleBackColor = true;
+            this.friend_attack.MouseHover += new System.EventHandler(this.friend_attack_MouseHover);
+            // 
+            // friend_save
+            // 
+            this.friend_save.Location = new System.Drawing.Point(74, 130);
+            this.friend_save.Name = "friend_save";
+            this.friend_save.Size = new System.Drawing.Size(64, 23);
+            this.friend_save.TabIndex = 7;
+            this.friend_save.Text = "Nastavit";
+            this.friend_save.UseVisualStyleBackColor = true;
+            this.friend_save.Click += new System.EventHandler(this.friend_save_Click);
+            // 
+            // friend_delete
+            // 
+            this.friend_delete.Location = new System.Drawing.Point(6, 130);
+            this.friend_delete.Name = "friend_delete";
+            this.friend_delete.Size = new System.Drawing.Size(64, 23);
+            this.friend_delete.TabIndex = 6;
+            this.friend_delete.Text = "Odstranit";
+            this.friend_delete.UseVisualStyleBackColor = true;
+            this.friend_delete.Click += new System.EventHandler(this.friend_delete_Click);
+            // 
+            // label137
+            // 
+            this.label137.AutoSize = true;
+            this.label137.Location = new System.Drawing.Point(6, 61);
+            this.label137.Name = "label137";
+            this.label137.Size = new System.Drawing.Size(21, 13);
+            this.label137.TabIndex = 5;
+            this.label137.Text = "ID:";
+            // 
+            // friend_id
+            // 
+            this.friend_id.Enabled = false;
+            this.friend_id.Location = new System.Drawing.Point(33, 58);
+            this.friend_id.Name = "friend_id";
+            this.friend_id.Size = new System.Drawing.Size(105, 20);
+            this.friend_id.TabIndex = 4;
+            // 
+            // label136
+            // 
+            this.label136.AutoSize = true;
+            this.label136.Location = new System.Drawing.Point(6, 16);
+            this.label136.Name = "label136";
+            this.label136.Size = new System.Drawing.Size(72, 13);
+            this.label136.TabIndex = 3;
+            this.label136.Text = "Jméno přítele";
+            // 
+            // friend_name
+            // 
+            this.friend_name.Location = new System.Drawing.Point(6, 32);
+            this.friend_name.MaxLength = 200;
+            this.friend_name.Name = "friend_name";
+            this.friend_name.Size = new System.Drawing.Size(132, 20);
+            this.friend_name.TabIndex = 2;
+            this.friend_name.TextChanged += new System.EventHandler(this.friend_name_TextChanged);
+            // 
+            // friend_help
+            // 
+            this.friend_help.AutoSize = true;
+            this.friend_help.Location = new System.Drawing.Point(6, 84);
+            this.friend_help.Name = "friend_help";
+            this.friend_help.Size = new System.Drawing.Size(68, 17);
+            this.friend_help.TabIndex = 1;
+            this.friend_help.Text = "Pomáhat";
+            this.friend_help.UseVisualStyleBackColor = true;
+            this.friend_help.MouseHover += new System.EventHandler(this.friend_help_MouseHover);
+            // 
+            // friend_list
+            // 
+            this.friend_list.FormattingEnabled = true;
+            this.friend_list.Location = new System.Drawing.Point(144, 19);
+            this.friend_list.Name = "friend_list";
+            this.friend_list.Size = new System.Drawing.Size(118, 134);
+            this.friend_list.TabIndex = 0;
+            this.friend_list.SelectedIndexChanged += new System.EventHandler(this.friend_list_SelectedIndexChanged);
+            // 
+            // group_settingAI
+            // 
+            this.group_settingAI.Controls.Add(this.label135);
+            this.group_settingAI.Controls.Add(this.l_invisible_time);
+            this.group_settingAI.Controls.Add(this.s_SkillDelay);
+            this.group_settingAI.Controls.Add(this.s_InvisibleTime);
+            this.group_settingAI.Controls.Add(this.s_AfkTime);
+            this.group_settingAI.Controls.Add(this.l_afk_homun);
+            this.group_settingAI.Controls.Add(this.s_EnablePatrol);
+            this.group_settingAI.Controls.Add(this.s_EnableFreeze);
+            this.group_settingAI.Controls.Add(this.s_EnableKS);
+            this.group_settingAI.Location = new System.Drawing.Point(6, 6);
+            this.group_settingAI.Name = "group_settingAI";
+            this.group_settingAI.Size = new System.Drawing.Size(208, 171);
+            this.group_settingAI.TabIndex = 0;
+            this.group_settingAI.TabStop = false;
+            this.group_settingAI.Text = "Nastavení AI";
+            // 
+            // label135
+            // 
+            this.label135.AutoSize = true;
+            this.label135.Location = new System.Drawing.Point(6, 143);
+            this.label135.Name = "label135";
+            this.label135.Size = new System.Drawing.Size(101, 13);
+            this.label135.TabIndex = 8;
+            this.label135.Text = "Skill min. delay [ms]:";
+            this.label135.MouseHover += new System.EventHandler(this.label135_MouseHover);
+            // 
+            // l_invisible_time
+            // 
+            this.l_invisible_time.AutoSize = true;
+            this.l_invisible_time.Location = new System.Drawing.Point(6, 117);
+            this.l_invisible_time.Name = "l_invisible_time";
+            this.l_invisible_time.Size = new System.Drawing.Size(114, 13);
+            this.l_invisible_time.TabIndex = 6;
+            this.l_invisible_time.Text = "Čas neviditelnosti [ms]:";
+            this.l_invisible_time.MouseHover += new System.EventHandler(this.l_invisible_time_MouseHover);
+            // 
+            // s_SkillDelay
+            // 
+            this.s_SkillDelay.Location = new System.Drawing.Point(129, 141);
+            this.s_SkillDelay.Maximum = new decimal(new int[] {
+            32000,
+            0,
+            0,
+            0});
+            this.s_SkillDelay.Name = "s_SkillDelay";
+            this.s_SkillDelay.Size = new System.Drawing.Size(60, 20);
+            this.s_SkillDelay.TabIndex = 13;
+            this.s_SkillDelay.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // s_InvisibleTime
+            // 
+            this.s_InvisibleTime.Location = new System.Drawing.Point(129, 115);
+            this.s_InvisibleTime.Maximum = new decimal(new int[] {
+            32000,
+            0,
+            0,
+            0});
+            this.s_InvisibleTime.Name = "s_InvisibleTime";
+            this.s_InvisibleTime.Size = new System.Drawing.Size(60, 20);
+            this.s_InvisibleTime.TabIndex = 13;
+            this.s_InvisibleTime.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // s_AfkTime
+            // 
+            this.s_AfkTime.Location = new System.Drawing.Point(129, 89);
+            this.s_AfkTime.Maximum = new decimal(new int[] {
+            32000,
+            0,
+            0,
+            0});
+            this.s_AfkTime.Name = "s_AfkTime";
+            this.s_AfkTime.Size = new System.Drawing.Size(60, 20);
+            this.s_AfkTime.TabIndex = 13;
+            this.s_AfkTime.ValueChanged += new System.EventHandler(this.s_MaxMoveDist_ValueChanged);
+            // 
+            // l_afk_homun
+            // 
+            this.l_afk_homun.AutoSize = true;
+            this.l_afk_homun.Location = new System.Drawing.Point(6, 91);
+            this.l_afk_homun.Name = "l_afk_homun";
+            this.l_afk_homun.Size = new System.Drawing.Size(90, 13);
+            this.l_afk_homun.TabIndex = 4;
+            this.l_afk_homun.Text = "AFK homun [min]:";
+            this.l_afk_homun.MouseHover += new System.EventHandler(this.l_afk_homun_MouseHover);
+            // 
+            // s_EnablePatrol
+            // 
+            this.s_EnablePatrol.AutoSize = true;
+            this.s_EnablePatrol.Location = new System.Drawing.Point(6, 65);
+            this.s_EnablePatrol.Name = "s_EnablePatrol";
+            this.s_EnablePatrol.Size = new System.Drawing.Size(155, 17);
+            this.s_EnablePatrol.TabIndex = 2;
+            this.s_EnablePatrol.Text = "Povolit hlídku při plném HP";
+            this.s_EnablePatrol.UseVisualStyleBackColor = true;
+            this.s_EnablePatrol.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
+            this.s_EnablePatrol.MouseHover += new System.EventHandler(this.s_EnablePatrol_MouseHover);
+            // 
+            // s_EnableFreeze
+            // 
+            this.s_EnableFreeze.AutoSize = true;
+            this.s_EnableFreeze.Location = new System.Drawing.Point(6, 42);
+            this.s_EnableFreeze.Name = "s_EnableFreeze";
+            this.s_EnableFreeze.Size = new System.Drawing.Size(200, 17);
+            this.s_EnableFreeze.TabIndex = 1;
+            this.s_EnableFreeze.Text = "Povolit držení homuna dvojím klikem";
+            this.s_EnableFreeze.UseVisualStyleBackColor = true;
+            this.s_EnableFreeze.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
+            this.s_EnableFreeze.MouseHover += new System.EventHandler(this.s_EnableFreeze_MouseHover);
+            // 
+            // s_EnableKS
+            // 
+            this.s_EnableKS.AutoSize = true;
+            this.s_EnableKS.Location = new System.Drawing.Point(6, 19);
+            this.s_EnableKS.Name = "s_EnableKS";
+            this.s_EnableKS.Size = new System.Drawing.Size(98, 17);
+            this.s_EnableKS.TabIndex = 0;
+            this.s_EnableKS.Text = "Povolit kill steal";
+            this.s_EnableKS.UseVisualStyleBackColor = true;
+            this.s_EnableKS.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
+            this.s_EnableKS.MouseHover += new System.EventHandler(this.s_EnableKS_MouseHover);
+            // 
+            // s_CheckPatch
+            // 
+            this.s_CheckPatch.AutoSize = true;
+            this.s_CheckPatch.Location = new System.Drawing.Point(12, 340);
+            this.s_CheckPatch.Name = "s_CheckPatch";
+            this.s_CheckPatch.Size = new System.Drawing.Size(175, 17);
+            this.s_CheckPatch.TabIndex = 0;
+            this.s_CheckPatch.Text = "Kontrolovat patch při spuštění";
+            this.s_CheckPatch.UseVisualStyleBackColor = true;
+            this.s_CheckPatch.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
+            this.s_CheckPatch.MouseHover += new System.EventHandler(this.s_CheckPatch_MouseHover);
+            // 
+            // lif
+            // 
+            this.lif.Controls.Add(this.groupBox1);
+            this.lif.Controls.Add(this.li_c_list);
+            this.lif.Controls.Add(this.groupBox2);
+            this.lif.Controls.Add(this.groupBox6);
+            this.lif.Location = new System.Drawing.Point(4, 22);
+            this.lif.Name = "lif";
+            this.lif.Padding = new System.Windows.Forms.Padding(3);
+            this.lif.Size = new System.Drawing.Size(494, 392);
+            this.lif.TabIndex = 1;
+            this.lif.Text = "Lif";
+            this.lif.UseVisualStyleBackColor = true;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.sp_urgentescape);
+            this.groupBox1.Controls.Add(this.lv_urgentescape);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.button3);
+            this.groupBox1.Controls.Add(this.sp_healinghands);
+            this.groupBox1.Controls.Add(this.label5);
+            this.groupBox1.Controls.Add(this.label6);
+            this.groupBox1.Controls.Add(this.label7);
+            this.groupBox1.Controls.Add(this.lv_healinghands);
+            this.groupBox1.Controls.Add(this.label24);
+            this.groupBox1.Controls.Add(this.button4);
+            this.groupBox1.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.groupBox1.Location = new System.Drawing.Point(282, 291);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(206, 95);
+            this.groupBox1.TabIndex = 13;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Nastavení skillů";
+            // 
+            // sp_urgentescape
+            // 
+            this.sp_urgentescape.Location = new System.Drawing.Point(123, 62);
+            this.sp_urgentescape.MaxLength = 5;
+            this.sp_urgentescape.Name = "sp_urgentescape";
+            this.sp_urgentescape.Size = new System.Drawing.Size(28, 20);
+            this.sp_urgentescape.TabIndex = 10;
+            this.sp_urgentescape.Text = "100";
+            this.sp_urgentescape.TextChanged += new System.EventHandler(this.sp_skill_TextChanged);
+            // 
+            // lv_urgentescape
+            // 
+            this.lv_urgentescape.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.lv_urgentescape.FormattingEnabled = true;
+            this.lv_urgentescape.Items.AddRange(new object[] {
             "OFF",
             "Lv1",
             "Lv2",
             "Lv3",
             "Lv4",
             "Lv5"});
-            this.lv_healinghands.Location = new System.Drawing.Point(157, 35);
-            this.lv_healinghands.Name = "lv_healinghands";
-            this.lv_healinghands.Size = new System.Drawing.Size(43, 21);
-            this.lv_healinghands.TabIndex = 2;
-            this.lv_healinghands.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(37, 38);
-            this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(77, 13);
-            this.label24.TabIndex = 1;
-            this.label24.Text = "Healing Hands";
-            this.button4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button4.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button4.FlatAppearance.BorderSize = 0;
-            this.button4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
-            this.button4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.button4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button4.ForeColor = System.Drawing.Color.Transparent;
-            this.button4.Image = ((System.Drawing.Image)(resources.GetObject("button4.Image")));
-            this.button4.Location = new System.Drawing.Point(6, 32);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(25, 25);
-            this.button4.TabIndex = 0;
-            this.button4.UseVisualStyleBackColor = false;
-            this.li_c_list.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.li_c_list.FormattingEnabled = true;
-            this.li_c_list.Location = new System.Drawing.Point(282, 6);
-            this.li_c_list.Name = "li_c_list";
-            this.li_c_list.Size = new System.Drawing.Size(206, 277);
-            this.li_c_list.TabIndex = 10;
-            this.li_c_list.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.c_list_DrawItem);
-            this.li_c_list.SelectedIndexChanged += new System.EventHandler(this.li_c_list_SelectedIndexChanged);
-            this.groupBox2.Controls.Add(this.li_s_HealsLessHP_bar);
-            this.groupBox2.Controls.Add(this.label25);
-            this.groupBox2.Controls.Add(this.li_s_OldHom);
-            this.groupBox2.Controls.Add(this.label26);
-            this.groupBox2.Controls.Add(this.li_s_HealsLessHP);
-            this.groupBox2.Controls.Add(this.li_s_evadehp);
-            this.groupBox2.Controls.Add(this.li_s_attackhp);
-            this.groupBox2.Controls.Add(this.li_s_evadehp_bar);
-            this.groupBox2.Controls.Add(this.label27);
-            this.groupBox2.Controls.Add(this.li_s_attackhp_bar);
-            this.groupBox2.Controls.Add(this.label28);
-            this.groupBox2.Controls.Add(this.li_s_AttackToUndefined);
-            this.groupBox2.Controls.Add(this.li_s_HelpOwnDamaged);
-            this.groupBox2.Controls.Add(this.li_s_HelpOwnAttack);
-            this.groupBox2.Location = new System.Drawing.Point(6, 200);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(270, 186);
-            this.groupBox2.TabIndex = 12;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Nastavení homuncula";
-            this.li_s_HealsLessHP_bar.AutoSize = false;
-            this.li_s_HealsLessHP_bar.BackColor = System.Drawing.Color.White;
-            this.li_s_HealsLessHP_bar.Location = new System.Drawing.Point(122, 88);
-            this.li_s_HealsLessHP_bar.Maximum = 100;
-            this.li_s_HealsLessHP_bar.Name = "li_s_HealsLessHP_bar";
-            this.li_s_HealsLessHP_bar.Size = new System.Drawing.Size(96, 23);
-            this.li_s_HealsLessHP_bar.TabIndex = 14;
-            this.li_s_HealsLessHP_bar.TickFrequency = 10;
-            this.li_s_HealsLessHP_bar.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.li_s_HealsLessHP_bar.Scroll += new System.EventHandler(this.li_s_HealsLessHP_bar_Scroll);
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(6, 162);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(110, 13);
-            this.label25.TabIndex = 13;
-            this.label25.Text = "Starší typ homuncula:";
-            this.label25.MouseHover += new System.EventHandler(this.label25_MouseHover);
-            this.li_s_OldHom.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.li_s_OldHom.Enabled = false;
-            this.li_s_OldHom.FormattingEnabled = true;
-            this.li_s_OldHom.Items.AddRange(new object[] {
-            "Lif",
-            "Amistr",
-            "Filir",
-            "Vanilmirth"});
-            this.li_s_OldHom.Location = new System.Drawing.Point(130, 159);
-            this.li_s_OldHom.Name = "li_s_OldHom";
-            this.li_s_OldHom.Size = new System.Drawing.Size(132, 21);
-            this.li_s_OldHom.TabIndex = 12;
-            this.li_s_OldHom.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(6, 91);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(110, 13);
-            this.label26.TabIndex = 11;
-            this.label26.Text = "Healovat pokud HP <";
-            this.label26.MouseHover += new System.EventHandler(this.label26_MouseHover);
-            this.li_s_HealsLessHP.Location = new System.Drawing.Point(224, 91);
-            this.li_s_HealsLessHP.MaxLength = 5;
-            this.li_s_HealsLessHP.Name = "li_s_HealsLessHP";
-            this.li_s_HealsLessHP.Size = new System.Drawing.Size(38, 20);
-            this.li_s_HealsLessHP.TabIndex = 10;
-            this.li_s_HealsLessHP.Text = "0";
-            this.li_s_HealsLessHP.TextChanged += new System.EventHandler(this.li_s_HealsLessHP_TextChanged);
-            this.li_s_evadehp.Location = new System.Drawing.Point(235, 133);
-            this.li_s_evadehp.MaxLength = 3;
-            this.li_s_evadehp.Name = "li_s_evadehp";
-            this.li_s_evadehp.Size = new System.Drawing.Size(27, 20);
-            this.li_s_evadehp.TabIndex = 9;
-            this.li_s_evadehp.Text = "0";
-            this.li_s_evadehp.TextChanged += new System.EventHandler(this.li_s_evadehp_TextChanged);
-            this.li_s_attackhp.Location = new System.Drawing.Point(107, 133);
-            this.li_s_attackhp.MaxLength = 3;
-            this.li_s_attackhp.Name = "li_s_attackhp";
-            this.li_s_attackhp.Size = new System.Drawing.Size(27, 20);
-            this.li_s_attackhp.TabIndex = 8;
-            this.li_s_attackhp.Text = "0";
-            this.li_s_attackhp.TextChanged += new System.EventHandler(this.li_s_attackhp_TextChanged);
-            this.li_s_evadehp_bar.AutoSize = false;
-            this.li_s_evadehp_bar.BackColor = System.Drawing.Color.White;
-            this.li_s_evadehp_bar.Location = new System.Drawing.Point(137, 130);
-            this.li_s_evadehp_bar.Maximum = 100;
-            this.li_s_evadehp_bar.Name = "li_s_evadehp_bar";
-            this.li_s_evadehp_bar.Size = new System.Drawing.Size(92, 23);
-            this.li_s_evadehp_bar.TabIndex = 7;
-            this.li_s_evadehp_bar.TickFrequency = 10;
-            this.li_s_evadehp_bar.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.li_s_evadehp_bar.Scroll += new System.EventHandler(this.li_s_evadehp_bar_Scroll);
-            this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(134, 114);
-            this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(130, 13);
-            this.label27.TabIndex = 6;
-            this.label27.Text = "Utíkat při HP menším než";
-            this.label27.MouseHover += new System.EventHandler(this.label27_MouseHover);
-            this.li_s_attackhp_bar.AutoSize = false;
-            this.li_s_attackhp_bar.BackColor = System.Drawing.Color.White;
-            this.li_s_attackhp_bar.Location = new System.Drawing.Point(9, 130);
-            this.li_s_attackhp_bar.Maximum = 100;
-            this.li_s_attackhp_bar.Name = "li_s_attackhp_bar";
-            this.li_s_attackhp_bar.Size = new System.Drawing.Size(92, 23);
-            this.li_s_attackhp_bar.TabIndex = 5;
-            this.li_s_attackhp_bar.TickFrequency = 10;
-            this.li_s_attackhp_bar.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.li_s_attackhp_bar.Scroll += new System.EventHandler(this.li_s_attackhp_bar_Scroll);
-            this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(6, 114);
-            this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(123, 13);
-            this.label28.TabIndex = 4;
-            this.label28.Text = "Útočit při HP větším než";
-            this.label28.MouseHover += new System.EventHandler(this.label28_MouseHover);
-            this.li_s_AttackToUndefined.AutoSize = true;
-            this.li_s_AttackToUndefined.Location = new System.Drawing.Point(9, 65);
-            this.li_s_AttackToUndefined.Name = "li_s_AttackToUndefined";
-            this.li_s_AttackToUndefined.Size = new System.Drawing.Size(177, 17);
-            this.li_s_AttackToUndefined.TabIndex = 3;
-            this.li_s_AttackToUndefined.Text = "Útočit na nedefinovaná monstra";
-            this.li_s_AttackToUndefined.UseVisualStyleBackColor = true;
-            this.li_s_AttackToUndefined.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
-            this.li_s_AttackToUndefined.MouseHover += new System.EventHandler(this.li_s_AttackToUndefined_MouseHover);
-            this.li_s_HelpOwnDamaged.AutoSize = true;
-            this.li_s_HelpOwnDamaged.Location = new System.Drawing.Point(9, 42);
-            this.li_s_HelpOwnDamaged.Name = "li_s_HelpOwnDamaged";
-            this.li_s_HelpOwnDamaged.Size = new System.Drawing.Size(228, 17);
-            this.li_s_HelpOwnDamaged.TabIndex = 2;
-            this.li_s_HelpOwnDamaged.Text = "Pomoct alchymistovi, pokud na něho útočí";
-            this.li_s_HelpOwnDamaged.UseVisualStyleBackColor = true;
-            this.li_s_HelpOwnDamaged.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
-            this.li_s_HelpOwnDamaged.MouseHover += new System.EventHandler(this.li_s_HelpOwnDamaged_MouseHover);
-            this.li_s_HelpOwnAttack.AutoSize = true;
-            this.li_s_HelpOwnAttack.Location = new System.Drawing.Point(9, 19);
-            this.li_s_HelpOwnAttack.Name = "li_s_HelpOwnAttack";
-            this.li_s_HelpOwnAttack.Size = new System.Drawing.Size(240, 17);
-            this.li_s_HelpOwnAttack.TabIndex = 1;
-            this.li_s_HelpOwnAttack.Text = "Pomoct alchymistovi, pokud útočí na potvoru";
-            this.li_s_HelpOwnAttack.UseVisualStyleBackColor = true;
-            this.li_s_HelpOwnAttack.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
-            this.li_s_HelpOwnAttack.MouseHover += new System.EventHandler(this.li_s_HelpOwnAttack_MouseHover);
-            this.groupBox6.Controls.Add(this.comboBox6);
-            this.groupBox6.Controls.Add(this.label29);
-            this.groupBox6.Controls.Add(this.li_c_up);
-            this.groupBox6.Controls.Add(this.li_c_down);
-            this.groupBox6.Controls.Add(this.li_c_longatk);
-            this.groupBox6.Controls.Add(this.li_c_finddb);
-            this.groupBox6.Controls.Add(this.li_c_delete);
-            this.groupBox6.Controls.Add(this.li_c_add);
-            this.groupBox6.Controls.Add(this.li_c_boost);
-            this.groupBox6.Controls.Add(this.li_c_level);
-            this.groupBox6.Controls.Add(this.label30);
-            this.groupBox6.Controls.Add(this.label31);
-            this.groupBox6.Controls.Add(this.li_c_behav);
-            this.groupBox6.Controls.Add(this.li_c_name);
-            this.groupBox6.Controls.Add(this.label32);
-            this.groupBox6.Controls.Add(this.label33);
-            this.groupBox6.Controls.Add(this.li_c_id);
-            this.groupBox6.Location = new System.Drawing.Point(6, 6);
-            this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(270, 188);
-            this.groupBox6.TabIndex = 11;
-            this.groupBox6.TabStop = false;
-            this.groupBox6.Text = "Chování";
-            this.comboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox6.Enabled = false;
-            this.comboBox6.FormattingEnabled = true;
-            this.comboBox6.Items.AddRange(new object[] {
-            "Střídat",
-            "No Hom-S",
-            "Hom-S"});
-            this.comboBox6.Location = new System.Drawing.Point(161, 85);
-            this.comboBox6.Name = "comboBox6";
-            this.comboBox6.Size = new System.Drawing.Size(101, 21);
-            this.comboBox6.TabIndex = 20;
-            this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(211, 69);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(51, 13);
-            this.label29.TabIndex = 19;
-            this.label29.Text = "Typ skillu";
-            this.label29.MouseHover += new System.EventHandler(this.label29_MouseHover);
-            this.li_c_up.Location = new System.Drawing.Point(233, 112);
-            this.li_c_up.Name = "li_c_up";
-            this.li_c_up.Size = new System.Drawing.Size(29, 20);
-            this.li_c_up.TabIndex = 18;
-            this.li_c_up.Text = "▲";
-            this.li_c_up.UseVisualStyleBackColor = true;
-            this.li_c_up.Click += new System.EventHandler(this.li_c_up_Click);
-            this.li_c_up.MouseHover += new System.EventHandler(this.li_c_up_MouseHover);
-            this.li_c_down.Location = new System.Drawing.Point(233, 133);
-            this.li_c_down.Name = "li_c_down";
-            this.li_c_down.Size = new System.Drawing.Size(29, 20);
-            this.li_c_down.TabIndex = 17;
-            this.li_c_down.Text = "▼";
-            this.li_c_down.UseVisualStyleBackColor = true;
-            this.li_c_down.Click += new System.EventHandler(this.li_c_down_Click);
-            this.li_c_down.MouseHover += new System.EventHandler(this.li_c_down_MouseHover);
-            this.li_c_longatk.AutoSize = true;
-            this.li_c_longatk.Enabled = false;
-            this.li_c_longatk.Location = new System.Drawing.Point(9, 112);
-            this.li_c_longatk.Name = "li_c_longatk";
-            this.li_c_longatk.Size = new System.Drawing.Size(167, 17);
-            this.li_c_longatk.TabIndex = 14;
-            this.li_c_longatk.Text = "Používat pouze dálkové skilly";
-            this.li_c_longatk.UseVisualStyleBackColor = true;
-            this.li_c_longatk.MouseHover += new System.EventHandler(this.li_c_longatk_MouseHover);
-            this.li_c_finddb.Location = new System.Drawing.Point(6, 159);
-            this.li_c_finddb.Name = "li_c_finddb";
-            this.li_c_finddb.Size = new System.Drawing.Size(94, 23);
-            this.li_c_finddb.TabIndex = 13;
-            this.li_c_finddb.Text = "Hledat v DB";
-            this.li_c_finddb.UseVisualStyleBackColor = true;
-            this.li_c_finddb.Click += new System.EventHandler(this.li_c_finddb_Click);
-            this.li_c_delete.Location = new System.Drawing.Point(106, 159);
-            this.li_c_delete.Name = "li_c_delete";
-            this.li_c_delete.Size = new System.Drawing.Size(75, 23);
-            this.li_c_delete.TabIndex = 12;
-            this.li_c_delete.Text = "Odebrat";
-            this.li_c_delete.UseVisualStyleBackColor = true;
-            this.li_c_delete.Click += new System.EventHandler(this.li_c_delete_Click);
-            this.li_c_add.Location = new System.Drawing.Point(187, 159);
-            this.li_c_add.Name = "li_c_add";
-            this.li_c_add.Size = new System.Drawing.Size(75, 23);
-            this.li_c_add.TabIndex = 11;
-            this.li_c_add.Text = "Přidat";
-            this.li_c_add.UseVisualStyleBackColor = true;
-            this.li_c_add.Click += new System.EventHandler(this.li_c_add_Click);
-            this.li_c_boost.AutoSize = true;
-            this.li_c_boost.Checked = true;
-            this.li_c_boost.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.li_c_boost.Location = new System.Drawing.Point(9, 135);
-            this.li_c_boost.Name = "li_c_boost";
-            this.li_c_boost.Size = new System.Drawing.Size(142, 17);
-            this.li_c_boost.TabIndex = 10;
-            this.li_c_boost.Text = "Používat podpůrné skilly";
-            this.li_c_boost.UseVisualStyleBackColor = true;
-            this.li_c_boost.MouseHover += new System.EventHandler(this.el_c_boost_MouseHover);
-            this.li_c_level.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.li_c_level.FormattingEnabled = true;
-            this.li_c_level.Items.AddRange(new object[] {
-            "OFF",
-            "Level 1",
-            "Level 2",
-            "Level 3",
-            "Level 4",
-            "Level 5"});
-            this.li_c_level.Location = new System.Drawing.Point(87, 85);
-            this.li_c_level.Name = "li_c_level";
-            this.li_c_level.Size = new System.Drawing.Size(64, 21);
-            this.li_c_level.TabIndex = 8;
-            this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(6, 88);
-            this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(54, 13);
-            this.label30.TabIndex = 7;
-            this.label30.Text = "Skill level:";
-            this.label30.MouseHover += new System.EventHandler(this.label30_MouseHover);
-            this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(6, 61);
-            this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(51, 13);
-            this.label31.TabIndex = 5;
-            this.label31.Text = "Chování:";
-            this.label31.MouseHover += new System.EventHandler(this.label31_MouseHover);
-            this.li_c_behav.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.li_c_behav.Items.AddRange(new object[] {
-            "Neútočit",
-            "Útočit",
-            "Útočit první",
-            "Útočit poslední"});
-            this.li_c_behav.Location = new System.Drawing.Point(87, 58);
-            this.li_c_behav.Name = "li_c_behav";
-            this.li_c_behav.Size = new System.Drawing.Size(99, 21);
-            this.li_c_behav.TabIndex = 4;
-            this.li_c_name.BackColor = System.Drawing.Color.White;
-            this.li_c_name.Location = new System.Drawing.Point(87, 32);
-            this.li_c_name.MaxLength = 255;
-            this.li_c_name.Name = "li_c_name";
-            this.li_c_name.Size = new System.Drawing.Size(177, 20);
-            this.li_c_name.TabIndex = 0;
-            this.li_c_name.Text = "Jméno monstra";
-            this.li_c_name.TextChanged += new System.EventHandler(this.li_c_name_TextChanged);
-            this.label32.AutoSize = true;
-            this.label32.Location = new System.Drawing.Point(3, 16);
-            this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(18, 13);
-            this.label32.TabIndex = 3;
-            this.label32.Text = "ID";
-            this.label32.MouseHover += new System.EventHandler(this.label32_MouseHover);
-            this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(84, 16);
-            this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(78, 13);
-            this.label33.TabIndex = 2;
-            this.label33.Text = "Jméno monstra";
-            this.li_c_id.BackColor = System.Drawing.Color.White;
-            this.li_c_id.Location = new System.Drawing.Point(6, 32);
-            this.li_c_id.MaxLength = 5;
-            this.li_c_id.Name = "li_c_id";
-            this.li_c_id.Size = new System.Drawing.Size(75, 20);
-            this.li_c_id.TabIndex = 1;
-            this.li_c_id.Text = "0";
-            this.li_c_id.TextChanged += new System.EventHandler(this.li_c_id_TextChanged);
-            this.amistr.Controls.Add(this.groupBox7);
-            this.amistr.Controls.Add(this.am_c_list);
-            this.amistr.Controls.Add(this.groupBox8);
-            this.amistr.Controls.Add(this.groupBox9);
-            this.amistr.Location = new System.Drawing.Point(4, 22);
-            this.amistr.Name = "amistr";
-            this.amistr.Padding = new System.Windows.Forms.Padding(3);
-            this.amistr.Size = new System.Drawing.Size(494, 392);
-            this.amistr.TabIndex = 2;
-            this.amistr.Text = "Amistr";
-            this.amistr.UseVisualStyleBackColor = true;
-            this.groupBox7.Controls.Add(this.sp_bloodlust);
-            this.groupBox7.Controls.Add(this.lv_bloodlust);
-            this.groupBox7.Controls.Add(this.label2);
-            this.groupBox7.Controls.Add(this.button1);
-            this.groupBox7.Controls.Add(this.sp_bulwark);
-            this.groupBox7.Controls.Add(this.label3);
-            this.groupBox7.Controls.Add(this.label34);
-            this.groupBox7.Controls.Add(this.label35);
-            this.groupBox7.Controls.Add(this.lv_bulwark);
-            this.groupBox7.Controls.Add(this.label36);
-            this.groupBox7.Controls.Add(this.button2);
-            this.groupBox7.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.groupBox7.Location = new System.Drawing.Point(282, 291);
-            this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(206, 95);
-            this.groupBox7.TabIndex = 17;
-            this.groupBox7.TabStop = false;
-            this.groupBox7.Text = "Nastavení skillů";
-            this.sp_bloodlust.Location = new System.Drawing.Point(123, 62);
-            this.sp_bloodlust.MaxLength = 5;
-            this.sp_bloodlust.Name = "sp_bloodlust";
-            this.sp_bloodlust.Size = new System.Drawing.Size(28, 20);
-            this.sp_bloodlust.TabIndex = 10;
-            this.sp_bloodlust.Text = "100";
-            this.sp_bloodlust.TextChanged += new System.EventHandler(this.sp_skill_TextChanged);
-            this.lv_bloodlust.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.lv_bloodlust.FormattingEnabled = true;
-            this.lv_bloodlust.Items.AddRange(new object[] {
-            "OFF",
-            "Lv1",
-            "Lv2",
-            "Lv3"});
-            this.lv_bloodlust.Location = new System.Drawing.Point(157, 62);
-            this.lv_bloodlust.Name = "lv_bloodlust";
-            this.lv_bloodlust.Size = new System.Drawing.Size(43, 21);
-            this.lv_bloodlust.TabIndex = 9;
-            this.lv_bloodlust.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(37, 65);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(57, 13);
-            this.label2.TabIndex = 8;
-            this.label2.Text = "Blood Lust";
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button1.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
-            this.button1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.ForeColor = System.Drawing.Color.Transparent;
-            this.button1.Image = ((System.Drawing.Image)(resources.GetObject("button1.Image")));
-            this.button1.Location = new System.Drawing.Point(6, 59);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(25, 25);
-            this.button1.TabIndex = 7;
-            this.button1.UseVisualStyleBackColor = false;
-            this.sp_bulwark.Location = new System.Drawing.Point(123, 35);
-            this.sp_bulwark.MaxLength = 5;
-            this.sp_bulwark.Name = "sp_bulwark";
-            this.sp_bulwark.Size = new System.Drawing.Size(28, 20);
-            this.sp_bulwark.TabIndex = 6;
-            this.sp_bulwark.Text = "100";
-            this.sp_bulwark.TextChanged += new System.EventHandler(this.sp_skill_TextChanged);
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(110, 16);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(41, 13);
-            this.label3.TabIndex = 5;
-            this.label3.Text = "Min.SP";
-            this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(167, 16);
-            this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(33, 13);
-            this.label34.TabIndex = 4;
-            this.label34.Text = "Level";
-            this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(6, 16);
-            this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(26, 13);
-            this.label35.TabIndex = 3;
-            this.label35.Text = "Skill";
-            this.lv_bulwark.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.lv_bulwark.FormattingEnabled = true;
-            this.lv_bulwark.Items.AddRange(new object[] {
-            "OFF",
-            "Lv1",
-            "Lv2",
-            "Lv3",
-            "Lv4",
-            "Lv5"});
-            this.lv_bulwark.Location = new System.Drawing.Point(157, 35);
-            this.lv_bulwark.Name = "lv_bulwark";
-            this.lv_bulwark.Size = new System.Drawing.Size(43, 21);
-            this.lv_bulwark.TabIndex = 2;
-            this.lv_bulwark.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(37, 38);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(76, 13);
-            this.label36.TabIndex = 1;
-            this.label36.Text = "Amistr Bulwark";
-            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button2.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button2.FlatAppearance.BorderSize = 0;
-            this.button2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
-            this.button2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.ForeColor = System.Drawing.Color.Transparent;
-            this.button2.Image = ((System.Drawing.Image)(resources.GetObject("button2.Image")));
-            this.button2.Location = new System.Drawing.Point(6, 32);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(25, 25);
-            this.button2.TabIndex = 0;
-            this.button2.UseVisualStyleBackColor = false;
-            this.am_c_list.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.am_c_list.FormattingEnabled = true;
-            this.am_c_list.Location = new System.Drawing.Point(282, 6);
-            this.am_c_list.Name = "am_c_list";
-            this.am_c_list.Size = new System.Drawing.Size(206, 277);
-            this.am_c_list.TabIndex = 14;
-            this.am_c_list.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.c_list_DrawItem);
-            this.am_c_list.SelectedIndexChanged += new System.EventHandler(this.am_c_list_SelectedIndexChanged);
-            this.groupBox8.Controls.Add(this.trackBar1);
-            this.groupBox8.Controls.Add(this.label37);
-            this.groupBox8.Controls.Add(this.comboBox3);
-            this.groupBox8.Controls.Add(this.label38);
-            this.groupBox8.Controls.Add(this.textBox3);
-            this.groupBox8.Controls.Add(this.am_s_evadehp);
-            this.groupBox8.Controls.Add(this.am_s_attackhp);
-            this.groupBox8.Controls.Add(this.am_s_evadehp_bar);
-            this.groupBox8.Controls.Add(this.label39);
-            this.groupBox8.Controls.Add(this.am_s_attackhp_bar);
-            this.groupBox8.Controls.Add(this.label40);
-            this.groupBox8.Controls.Add(this.am_s_AttackToUndefined);
-            this.groupBox8.Controls.Add(this.am_s_HelpOwnDamaged);
-            this.groupBox8.Controls.Add(this.am_s_HelpOwnAttack);
-            this.groupBox8.Location = new System.Drawing.Point(6, 200);
-            this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(270, 186);
-            this.groupBox8.TabIndex = 16;
-            this.groupBox8.TabStop = false;
-            this.groupBox8.Text = "Nastavení homuncula";
-            this.trackBar1.AutoSize = false;
-            this.trackBar1.BackColor = System.Drawing.Color.White;
-            this.trackBar1.Enabled = false;
-            this.trackBar1.Location = new System.Drawing.Point(122, 88);
-            this.trackBar1.Maximum = 100;
-            this.trackBar1.Name = "trackBar1";
-            this.trackBar1.Size = new System.Drawing.Size(96, 23);
-            this.trackBar1.TabIndex = 14;
-            this.trackBar1.TickFrequency = 10;
-            this.trackBar1.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(6, 162);
-            this.label37.Name = "label37";
-            this.label37.Size = new System.Drawing.Size(110, 13);
-            this.label37.TabIndex = 13;
-            this.label37.Text = "Starší typ homuncula:";
-            this.label37.MouseHover += new System.EventHandler(this.label25_MouseHover);
-            this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox3.Enabled = false;
-            this.comboBox3.FormattingEnabled = true;
-            this.comboBox3.Items.AddRange(new object[] {
-            "Lif",
-            "Amistr",
-            "Filir",
-            "Vanilmirth"});
-            this.comboBox3.Location = new System.Drawing.Point(130, 159);
-            this.comboBox3.Name = "comboBox3";
-            this.comboBox3.Size = new System.Drawing.Size(132, 21);
-            this.comboBox3.TabIndex = 12;
-            this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(6, 91);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(110, 13);
-            this.label38.TabIndex = 11;
-            this.label38.Text = "Healovat pokud HP <";
-            this.label38.MouseHover += new System.EventHandler(this.label26_MouseHover);
-            this.textBox3.Enabled = false;
-            this.textBox3.Location = new System.Drawing.Point(224, 91);
-            this.textBox3.MaxLength = 5;
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(38, 20);
-            this.textBox3.TabIndex = 10;
-            this.textBox3.Text = "0";
-            this.am_s_evadehp.Location = new System.Drawing.Point(235, 133);
-            this.am_s_evadehp.MaxLength = 3;
-            this.am_s_evadehp.Name = "am_s_evadehp";
-            this.am_s_evadehp.Size = new System.Drawing.Size(27, 20);
-            this.am_s_evadehp.TabIndex = 9;
-            this.am_s_evadehp.Text = "0";
-            this.am_s_evadehp.TextChanged += new System.EventHandler(this.am_s_evadehp_TextChanged);
-            this.am_s_attackhp.Location = new System.Drawing.Point(107, 133);
-            this.am_s_attackhp.MaxLength = 3;
-            this.am_s_attackhp.Name = "am_s_attackhp";
-            this.am_s_attackhp.Size = new System.Drawing.Size(27, 20);
-            this.am_s_attackhp.TabIndex = 8;
-            this.am_s_attackhp.Text = "0";
-            this.am_s_attackhp.TextChanged += new System.EventHandler(this.am_s_attackhp_TextChanged);
-            this.am_s_evadehp_bar.AutoSize = false;
-            this.am_s_evadehp_bar.BackColor = System.Drawing.Color.White;
-            this.am_s_evadehp_bar.Location = new System.Drawing.Point(137, 130);
-            this.am_s_evadehp_bar.Maximum = 100;
-            this.am_s_evadehp_bar.Name = "am_s_evadehp_bar";
-            this.am_s_evadehp_bar.Size = new System.Drawing.Size(92, 23);
-            this.am_s_evadehp_bar.TabIndex = 7;
-            this.am_s_evadehp_bar.TickFrequency = 10;
-            this.am_s_evadehp_bar.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.am_s_evadehp_bar.Scroll += new System.EventHandler(this.am_s_evadehp_bar_Scroll);
-            this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(134, 114);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(130, 13);
-            this.label39.TabIndex = 6;
-            this.label39.Text = "Utíkat při HP menším než";
-            this.label39.MouseHover += new System.EventHandler(this.label27_MouseHover);
-            this.am_s_attackhp_bar.AutoSize = false;
-            this.am_s_attackhp_bar.BackColor = System.Drawing.Color.White;
-            this.am_s_attackhp_bar.Location = new System.Drawing.Point(9, 130);
-            this.am_s_attackhp_bar.Maximum = 100;
-            this.am_s_attackhp_bar.Name = "am_s_attackhp_bar";
-            this.am_s_attackhp_bar.Size = new System.Drawing.Size(92, 23);
-            this.am_s_attackhp_bar.TabIndex = 5;
-            this.am_s_attackhp_bar.TickFrequency = 10;
-            this.am_s_attackhp_bar.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.am_s_attackhp_bar.Scroll += new System.EventHandler(this.am_s_attackhp_bar_Scroll);
-            this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(6, 114);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(123, 13);
-            this.label40.TabIndex = 4;
-            this.label40.Text = "Útočit při HP větším než";
-            this.label40.MouseHover += new System.EventHandler(this.label28_MouseHover);
-            this.am_s_AttackToUndefined.AutoSize = true;
-            this.am_s_AttackToUndefined.Location = new System.Drawing.Point(9, 65);
-            this.am_s_AttackToUndefined.Name = "am_s_AttackToUndefined";
-            this.am_s_AttackToUndefined.Size = new System.Drawing.Size(177, 17);
-            this.am_s_AttackToUndefined.TabIndex = 3;
-            this.am_s_AttackToUndefined.Text = "Útočit na nedefinovaná monstra";
-            this.am_s_AttackToUndefined.UseVisualStyleBackColor = true;
-            this.am_s_AttackToUndefined.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
-            this.am_s_AttackToUndefined.MouseHover += new System.EventHandler(this.li_s_AttackToUndefined_MouseHover);
-            this.am_s_HelpOwnDamaged.AutoSize = true;
-            this.am_s_HelpOwnDamaged.Location = new System.Drawing.Point(9, 42);
-            this.am_s_HelpOwnDamaged.Name = "am_s_HelpOwnDamaged";
-            this.am_s_HelpOwnDamaged.Size = new System.Drawing.Size(228, 17);
-            this.am_s_HelpOwnDamaged.TabIndex = 2;
-            this.am_s_HelpOwnDamaged.Text = "Pomoct alchymistovi, pokud na něho útočí";
-            this.am_s_HelpOwnDamaged.UseVisualStyleBackColor = true;
-            this.am_s_HelpOwnDamaged.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
-            this.am_s_HelpOwnDamaged.MouseHover += new System.EventHandler(this.li_s_HelpOwnDamaged_MouseHover);
-            this.am_s_HelpOwnAttack.AutoSize = true;
-            this.am_s_HelpOwnAttack.Location = new System.Drawing.Point(9, 19);
-            this.am_s_HelpOwnAttack.Name = "am_s_HelpOwnAttack";
-            this.am_s_HelpOwnAttack.Size = new System.Drawing.Size(240, 17);
-            this.am_s_HelpOwnAttack.TabIndex = 1;
-            this.am_s_HelpOwnAttack.Text = "Pomoct alchymistovi, pokud útočí na potvoru";
-            this.am_s_HelpOwnAttack.UseVisualStyleBackColor = true;
-            this.am_s_HelpOwnAttack.CheckedChanged += new System.EventHandler(this.g_save_CheckedChanged);
-            this.am_s_HelpOwnAttack.MouseHover += new System.EventHandler(this.li_s_HelpOwnAttack_MouseHover);
-            this.groupBox9.Controls.Add(this.am_c_sktype);
-            this.groupBox9.Controls.Add(this.label41);
-            this.groupBox9.Controls.Add(this.am_c_up);
-            this.groupBox9.Controls.Add(this.am_c_down);
-            this.groupBox9.Controls.Add(this.am_c_longatk);
-            this.groupBox9.Controls.Add(this.am_c_finddb);
-            this.groupBox9.Controls.Add(this.am_c_delete);
-            this.groupBox9.Controls.Add(this.am_c_add);
-            this.groupBox9.Controls.Add(this.am_c_boost);
-            this.groupBox9.Controls.Add(this.am_c_level);
-            this.groupBox9.Controls.Add(this.label42);
-            this.groupBox9.Controls.Add(this.label43);
-            this.groupBox9.Controls.Add(this.am_c_behav);
-            this.groupBox9.Controls.Add(this.am_c_name);
-            this.groupBox9.Controls.Add(this.label44);
-            this.groupBox9.Controls.Add(this.label45);
-            this.groupBox9.Controls.Add(this.am_c_id);
-            this.groupBox9.Location = new System.Drawing.Point(6, 6);
-            this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(270, 188);
-            this.groupBox9.TabIndex = 15;
-            this.groupBox9.TabStop = false;
-            this.groupBox9.Text = "Chování";
-            this.am_c_sktype.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.am_c_sktype.Enabled = false;
-            this.am_c_sktype.FormattingEnabled = true;
-            this.am_c_sktype.Items.AddRange(new object[] {
-            "Střídat",
-            "No Hom-S",
-            "Hom-S"});
-            this.am_c_sktype.Location = new System.Drawing.Point(161, 85);
-            this.am_c_sktype.Name = "am_c_sktype";
-            this.am_c_sktype.Size = new System.Drawing.Size(101, 21);
-            this.am_c_sktype.TabIndex = 20;
-            this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(211, 69);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(51, 13);
-            this.label41.TabIndex = 19;
-            this.label41.Text = "Typ skillu";
-            this.label41.MouseHover += new System.EventHandler(this.label29_MouseHover);
-            this.am_c_up.Location = new System.Drawing.Point(233, 112);
-            this.am_c_up.Name = "am_c_up";
-            this.am_c_up.Size = new System.Drawing.Size(29, 20);
-            this.am_c_up.TabIndex = 18;
-            this.am_c_up.Text = "▲";
-            this.am_c_up.UseVisualStyleBackColor = true;
-            this.am_c_up.Click += new System.EventHandler(this.am_c_up_Click);
-            this.am_c_up.MouseHover += new System.EventHandler(this.li_c_up_MouseHover);
-            this.am_c_down.Location = new System.Drawing.Point(233, 133);
-            this.am_c_down.Name = "am_c_down";
-            this.am_c_down.Size = new System.Drawing.Size(29, 20);
-            this.am_c_down.TabIndex = 17;
-            this.am_c_down.Text = "▼";
-            this.am_c_down.UseVisualStyleBackColor = true;
-            this.am_c_down.Click += new System.EventHandler(this.am_c_down_Click);
-            this.am_c_down.MouseHover += new System.EventHandler(this.li_c_down_MouseHover);
-            this.am_c_longatk.AutoSize = true;
-            this.am_c_longatk.Enabled = false;
-            this.am_c_longatk.Location = new System.Drawing.Point(9, 112);
-            this.am_c_longatk.Name = "am_c_longatk";
-            this.am_c_longatk.Size = new System.Drawing.Size(167, 17);
-            this.am_c_longatk.TabIndex = 14;
-            this.am_c_longatk.Text = "Používat pouze dálkové skilly";
-            this.am_c_longatk.UseVisualStyleBackColor = true;
-            this.am_c_longatk.MouseHover += new System.EventHandler(this.li_c_longatk_MouseHover);
-            this.am_c_finddb.Location = new System.Drawing.Point(6, 159);
-            this.am_c_finddb.Name = "am_c_finddb";
-            this.am_c_finddb.Size = new System.Drawing.Size(94, 23);
-            this.am_c_finddb.TabIndex = 13;
-            this.am_c_finddb.Text = "Hledat v DB";
-            this.am_c_finddb.UseVisualStyleBackColor = true;
-            this.am_c_finddb.Click += new System.EventHandler(this.li_c_finddb_Click);
-            this.am_c_delete.Location = new System.Drawing.Point(106, 159);
-            this.am_c_delete.Name = "am_c_delete";
-            this.am_c_delete.Size = new System.Drawing.Size(75, 23);
-            this.am_c_delete.TabIndex = 12;
-            this.am_c_delete.Text = "Odebrat";
-            this.am_c_delete.UseVisualStyleBackColor = true;
-            this.am_c_delete.Click += new System.EventHandler(this.am_c_delete_Click);
-            this.am_c_add.Location = new System.Drawing.Point(187, 159);
-            this.am_c_add.Name = "am_c_add";
-            this.am_c_add.Size = new System.Drawing.Size(75, 23);
-            this.am_c_add.TabIndex = 11;
-            this.am_c_add.Text = "Přidat";
-            this.am_c_add.UseVisualStyleBackColor = true;
-            this.am_c_add.Click += new System.EventHandler(this.am_c_add_Click);
-            this.am_c_boost.AutoSize = true;
-            this.am_c_boost.Checked = true;
-            this.am_c_boost.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.am_c_boost.Location = new System.Drawing.Point(9, 135);
-            this.am_c_boost.Name = "am_c_boost";
-            this.am_c_boost.Size = new System.Drawing.Size(142, 17);
-            this.am_c_boost.TabIndex = 10;
-            this.am_c_boost.Text = "Používat podpůrné skilly";
-            this.am_c_boost.UseVisualStyleBackColor = true;
-            this.am_c_boost.MouseHover += new System.EventHandler(this.el_c_boost_MouseHover);
-            this.am_c_level.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.am_c_level.FormattingEnabled = true;
-            this.am_c_level.Items.AddRange(new object[] {
-            "OFF",
-            "Level 1",
-            "Level 2",
-            "Level 3",
-            "Level 4",
-            "Level 5"});
-            this.am_c_level.Location = new System.Drawing.Point(87, 85);
-            this.am_c_level.Name = "am_c_level";
-            this.am_c_level.Size = new System.Drawing.Size(64, 21);
-            this.am_c_level.TabIndex = 8;
-            this.label42.AutoSize = true;
-            this.label42.Location = new System.Drawing.Point(6, 88);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(54, 13);
-            this.label42.TabIndex = 7;
-            this.label42.Text = "Skill level:";
-            this.label42.MouseHover += new System.EventHandler(this.label30_MouseHover);
-            this.label43.AutoSize = true;
-            this.label43.Location = new System.Drawing.Point(6, 61);
-            this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(51, 13);
-            this.label43.TabIndex = 5;
-            this.label43.Text = "Chování:";
-            this.label43.MouseHover += new System.EventHandler(this.label31_MouseHover);
-            this.am_c_behav.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.am_c_behav.Items.AddRange(new object[] {
-            "Neútočit",
-            "Útočit",
-            "Útočit první",
-            "Útočit poslední"});
-            this.am_c_behav.Location = new System.Drawing.Point(87, 58);
-            this.am_c_behav.Name = "am_c_behav";
-            this.am_c_behav.Size = new System.Drawing.Size(99, 21);
-            this.am_c_behav.TabIndex = 4;
-            this.am_c_name.BackColor = System.Drawing.Color.White;
-            this.am_c_name.Location = new System.Drawing.Point(87, 32);
-            this.am_c_name.MaxLength = 255;
-            this.am_c_name.Name = "am_c_name";
-            this.am_c_name.Size = new System.Drawing.Size(177, 20);
-            this.am_c_name.TabIndex = 0;
-            this.am_c_name.Text = "Jméno monstra";
-            this.am_c_name.TextChanged += new System.EventHandler(this.am_c_name_TextChanged);
-            this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(3, 16);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(18, 13);
-            this.label44.TabIndex = 3;
-            this.label44.Text = "ID";
-            this.label44.MouseHover += new System.EventHandler(this.label32_MouseHover);
-            this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(84, 16);
-            this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(78, 13);
-            this.label45.TabIndex = 2;
-            this.label45.Text = "Jméno monstra";
-            this.am_c_id.BackColor = System.Drawing.Color.White;
-            this.am_c_id.Location = new System.Drawing.Point(6, 32);
-            this.am_c_id.MaxLength = 5;
-            this.am_c_id.Name = "am_c_id";
-            this.am_c_id.Size = new System.Drawing.Size(75, 20);
-            this.am_c_id.TabIndex = 1;
-            this.am_c_id.Text = "0";
-            this.am_c_id.TextChanged += new System.EventHandler(this.am_c_id_TextChanged);
-            this.filir.Controls.Add(this.groupBox10);
-            this.filir.Controls.Add(this.fi_c_list);
-            this.filir.Controls.Add(this.groupBox11);
-            this.filir.Controls.Add(this.groupBox12);
-            this.filir.Location = new System.Drawing.Point(4, 22);
-            this.filir.Name = "filir";
-            this.filir.Padding = new System.Windows.Forms.Padding(3);
-            this.filir.Size = new System.Drawing.Size(494, 392);
-            this.filir.TabIndex = 3;
-            this.filir.Text = "Filir";
-            this.filir.UseVisualStyleBackColor = true;
-            this.groupBox10.Controls.Add(this.sp_accflight);
-            this.groupBox10.Controls.Add(this.lv_accflight);
-            this.groupBox10.Controls.Add(this.label60);
-            this.groupBox10.Controls.Add(this.button12);
-            this.groupBox10.Controls.Add(this.sp_flitting);
-            this.groupBox10.Controls.Add(this.lv_flitting);
-            this.groupBox10.Controls.Add(this.label46);
-            this.groupBox10.Controls.Add(this.button5);
-            this.groupBox10.Controls.Add(this.sp_moonlight);
-            this.groupBox10.Controls.Add(this.label47);
-            this.groupBox10.Controls.Add(this.label48);
-            this.groupBox10.Controls.Add(this.label49);
-            this.groupBox10.Controls.Add(this.lv_moonlight);
-            this.groupBox10.Controls.Add(this.label50);
-            this.groupBox10.Controls.Add(this.button6);
-            this.groupBox10.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.groupBox10.Location = new System.Drawing.Point(282, 265);
-            this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(206, 121);
-            this.groupBox10.TabIndex = 21;
-            this.groupBox10.TabStop = false;
-            this.groupBox10.Text = "Nastavení skillů";
-            this.sp_accflight.Location = new System.Drawing.Point(123, 89);
-            this.sp_accflight.MaxLength = 5;
-            this.sp_accflight.Name = "sp_accflight";
-            this.sp_accflight.Size = new System.Drawing.Size(28, 20);
-            this.sp_accflight.TabIndex = 14;
-            this.sp_accflight.Text = "100";
-            this.sp_accflight.TextChanged += new System.EventHandler(this.sp_skill_TextChanged);
-            this.lv_accflight.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.lv_accflight.FormattingEnabled = true;
-            this.lv_accflight.Items.AddRange(new object[] {
-            "OFF",
-            "Lv1",
-            "Lv2",
-            "Lv3",
-            "Lv4",
-            "Lv5"});
-            this.lv_accflight.Location = new System.Drawing.Point(157, 89);
-            this.lv_accflight.Name = "lv_accflight";
-            this.lv_accflight.Size = new System.Drawing.Size(43, 21);
-            this.lv_accflight.TabIndex = 13;
-            this.lv_accflight.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(37, 92);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(74, 13);
-            this.label60.TabIndex = 12;
-            this.label60.Text = "Acceler. Flight";
-            this.button12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button12.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button12.FlatAppearance.BorderSize = 0;
-            this.button12.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
-            this.button12.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.button12.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button12.ForeColor = System.Drawing.Color.Transparent;
-            this.button12.Image = ((System.Drawing.Image)(resources.GetObject("button12.Image")));
-            this.button12.Location = new System.Drawing.Point(6, 86);
-            this.button12.Name = "button12";
-            this.button12.Size = new System.Drawing.Size(25, 25);
-            this.button12.TabIndex = 11;
-            this.button12.UseVisualStyleBackColor = false;
-            this.sp_flitting.Location = new System.Drawing.Point(123, 62);
-            this.sp_flitting.MaxLength = 5;
-            this.sp_flitting.Name = "sp_flitting";
-            this.sp_flitting.Size = new System.Drawing.Size(28, 20);
-            this.sp_flitting.TabIndex = 10;
-            this.sp_flitting.Text = "100";
-            this.sp_flitting.TextChanged += new System.EventHandler(this.sp_skill_TextChanged);
-            this.lv_flitting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.lv_flitting.FormattingEnabled = true;
-            this.lv_flitting.Items.AddRange(new object[] {
-            "OFF",
-            "Lv1",
-            "Lv2",
-            "Lv3",
-            "Lv4",
-            "Lv5"});
-            this.lv_flitting.Location = new System.Drawing.Point(157, 62);
-            this.lv_flitting.Name = "lv_flitting";
-            this.lv_flitting.Size = new System.Drawing.Size(43, 21);
-            this.lv_flitting.TabIndex = 9;
-            this.lv_flitting.SelectionChangeCommitted += new System.EventHandler(this.g_save_SelectionChangeCommitted);
-            this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(37, 65);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(37, 13);
-            this.label46.TabIndex = 8;
-            this.label46.Text = "Flitting";
-            this.button5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button5.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.button5.FlatAppearance.BorderSize = 0;
-            this.button5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.White;
-            this.button5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.button5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button5.ForeColor = System.Drawing.Color.Transparent;
+            this.lv_urgentescape.Location = new System.Drawing.Point(157, 62);
+            this.lv_urgentescape.Name = "lv_urgentescape";
+            this.InitializeLifAmistr();
+            this.InitializeFilirVanilmirth();
+            this.InitializeEiraBayeri();
+            this.InitializeSeraDieter();
+            this.InitializeEleanor();
         }
-
-        #endregion
     }
 }

@@ -2,7 +2,10 @@ namespace AIConfig
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        /// <summary>
+        /// Lays out the rest of the Filir tab, the Vanilmirth tab and the start of the Eira tab.
+        /// </summary>
+        private void InitializeFilirVanilmirth()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             //

@@ -3,9 +3,9 @@ namespace AIConfig
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Both creature tabs share these draw, hover and save handlers.
+        /// Lays out the rest of the Sera tab, the Dieter tab and the start of the Eleanor tab.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeSeraDieter()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // 

@@ -8,9 +8,10 @@ namespace AIConfig
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Resumes layout for every tab and group, and ends trackbar initialization.
+        /// Lays out the rest of the Eleanor tab and the form itself, then resumes layout for every
+        /// tab and group, and ends trackbar initialization.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeEleanor()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             //

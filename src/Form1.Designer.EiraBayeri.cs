@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 	public partial class Form1 : Form {
 		/// <summary>
-		/// Lays out tabs whose matching controls share the same event handlers.
+		/// Lays out the rest of the Eira tab, the Bayeri tab and the start of the Sera tab.
 		/// </summary>
-		void InitializeComponentPart4()
+		void InitializeEiraBayeri()
 		{
 					System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 					this.ei_c_list.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
