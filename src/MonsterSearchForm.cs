@@ -5,7 +5,6 @@ namespace AIConfig
     using System.ComponentModel;
     using System.Drawing;
     using System.IO;
-    using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
@@ -38,10 +37,9 @@ namespace AIConfig
 
         public unsafe MonsterSearchForm()
         {
-            bool flag;
-            // The flag stays false if anything below throws, so the finally block disposes the
-            // half-built form before the exception propagates.
-            flag = false;
+            // constructed stays false if anything below throws, so the finally block disposes
+            // the half-built form before the exception propagates.
+            bool constructed = false;
             try
             {
                 this.InitializeComponent();
@@ -58,29 +56,27 @@ namespace AIConfig
                 this.dtb_name = "";
                 this.SelectedId = "";
                 this.Find = false;
-                flag = true;
+                constructed = true;
             }
             finally
             {
-                if (!flag)
+                if (!constructed)
                 {
                     base.Dispose(true);
                 }
             }
         }
 
-        [HandleProcessCorruptedStateExceptions]
-        protected override unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override unsafe void Dispose(bool disposing)
         {
             Module1.free(this.MonsterBuffer);
             this.MonsterBuffer = null;
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
                     this.DisposeComponents();
                 }
-
                 finally
                 {
                     base.Dispose(true);
@@ -94,11 +90,9 @@ namespace AIConfig
 
         private void DisposeComponents()
         {
-            Container container;
-            container = this.components;
-            if (container != null)
+            if (this.components != null)
             {
-                ((IDisposable) container).Dispose();
+                this.components.Dispose();
             }
         }
 

@@ -6,8 +6,6 @@ namespace AIConfig
     using System.IO;
     using System.Linq;
     using System.Net;
-    using System.Runtime.ExceptionServices;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     public partial class Patcher : Form
@@ -28,26 +26,24 @@ namespace AIConfig
 
         public Patcher()
         {
-            bool flag;
-            flag = false;
+            bool constructed = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
+                constructed = true;
             }
             finally
             {
-                if (!flag)
+                if (!constructed)
                 {
                     base.Dispose(true);
                 }
             }
         }
 
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
@@ -66,10 +62,9 @@ namespace AIConfig
 
         private void DisposeComponents()
         {
-            Container container = this.components;
-            if (container != null)
+            if (this.components != null)
             {
-                ((IDisposable) container).Dispose();
+                this.components.Dispose();
             }
         }
 

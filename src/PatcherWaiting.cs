@@ -3,8 +3,6 @@ namespace AIConfig
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.ExceptionServices;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     /// <summary>
@@ -21,26 +19,24 @@ namespace AIConfig
 
         public PatcherWaiting()
         {
-            bool flag;
-            flag = false;
+            bool constructed = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
+                constructed = true;
             }
             finally
             {
-                if (!flag)
+                if (!constructed)
                 {
                     base.Dispose(true);
                 }
             }
         }
 
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose(bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 try
                 {
@@ -67,11 +63,9 @@ namespace AIConfig
 
         private void DisposeComponents()
         {
-            Container container;
-            container = this.components;
-            if (container != null)
+            if (this.components != null)
             {
-                ((IDisposable) container).Dispose();
+                this.components.Dispose();
             }
         }
 
