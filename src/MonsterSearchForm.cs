@@ -209,7 +209,7 @@ namespace AIConfig
             {
                 if (e.Index == 0)
                 {
-                    e.Graphics.DrawString("Probíhá vyhledávání...", e.Font, Brushes.Gray, (RectangleF) e.Bounds, StringFormat.GenericDefault);
+                    e.Graphics.DrawString("Probíhá vyhledávání...", e.Font, Brushes.Gray, e.Bounds, StringFormat.GenericDefault);
                 }
             }
             else if (e.Index >= 0)
@@ -218,26 +218,17 @@ namespace AIConfig
                 // DrawBackground paint DodgerBlue instead of the system highlight.
                 if ((e.State & DrawItemState.Selected) != DrawItemState.None)
                 {
-                    Color dodgerBlue;
-                    dodgerBlue = Color.DodgerBlue;
-                    
-                    Color foreColor;
-                    foreColor = e.ForeColor;
-                    Rectangle bounds;
-                    
-                    bounds = e.Bounds;
-                    e = new DrawItemEventArgs(e.Graphics, e.Font, bounds, e.Index, e.State ^ DrawItemState.Selected, foreColor, dodgerBlue);
+                    e = new DrawItemEventArgs(e.Graphics, e.Font, e.Bounds, e.Index, e.State ^ DrawItemState.Selected, e.ForeColor, Color.DodgerBlue);
                     e.DrawBackground();
-                    e.Graphics.DrawString(this.find_list.Items[e.Index].ToString(), e.Font, Brushes.White, (RectangleF) e.Bounds, StringFormat.GenericDefault);
-                    // The ID from offset 0 of the row's record is drawn right-aligned over the
-                    // name, e.g. row 2 reads byte 272.
-                    e.Graphics.DrawString("[" + Convert.ToString(*(int*) (((byte*) this.MonsterBuffer) + (e.Index * 0x88))) + "]", e.Font, Brushes.White, (RectangleF) e.Bounds, this.AlignRight);
+                    e.Graphics.DrawString(this.find_list.Items[e.Index].ToString(), e.Font, Brushes.White, e.Bounds, StringFormat.GenericDefault);
+                    // The ID of the row's record is drawn right-aligned over the name.
+                    e.Graphics.DrawString("[" + Convert.ToString(this.MonsterBuffer[e.Index].ID) + "]", e.Font, Brushes.White, e.Bounds, this.AlignRight);
                 }
                 else
                 {
                     e.DrawBackground();
-                    e.Graphics.DrawString(this.find_list.Items[e.Index].ToString(), e.Font, Brushes.Black, (RectangleF) e.Bounds, StringFormat.GenericDefault);
-                    e.Graphics.DrawString("[" + Convert.ToString(*(int*) (((byte*) this.MonsterBuffer) + (e.Index * 0x88))) + "]", e.Font, Brushes.Black, (RectangleF) e.Bounds, this.AlignRight);
+                    e.Graphics.DrawString(this.find_list.Items[e.Index].ToString(), e.Font, Brushes.Black, e.Bounds, StringFormat.GenericDefault);
+                    e.Graphics.DrawString("[" + Convert.ToString(this.MonsterBuffer[e.Index].ID) + "]", e.Font, Brushes.Black, e.Bounds, this.AlignRight);
                 }
             }
         }
@@ -259,13 +250,11 @@ namespace AIConfig
         /// </summary>
         private unsafe void find_use_Click(object sender, EventArgs e)
         {
-            int selectedIndex;
-            selectedIndex = this.find_list.SelectedIndex;
+            int selectedIndex = this.find_list.SelectedIndex;
             // Only indexes below MobCnt have records in the buffer.
             if ((selectedIndex >= 0) && (selectedIndex < this.MobCnt))
             {
-                int offset = selectedIndex * 0x88;
-                sbyte* name = ((sbyte*) this.MonsterBuffer) + offset + 4;
+                sbyte* name = this.MonsterBuffer[selectedIndex].Name;
                 sbyte* end = name;
                 while (*end != 0)
                 {
@@ -273,7 +262,7 @@ namespace AIConfig
                 }
                 // The sbyte* constructor decodes the bytes with the system ANSI code page.
                 this.dtb_name = new string(name, 0, (int) (end - name));
-                this.SelectedId = Convert.ToString(*(int*) (((byte*) this.MonsterBuffer) + offset));
+                this.SelectedId = Convert.ToString(this.MonsterBuffer[selectedIndex].ID);
                 this.Close();
             }
             else if (this.dtb_name.Length > 0)
@@ -307,7 +296,7 @@ namespace AIConfig
                 {
                     continue;
                 }
-                this.MonsterBuffer = (MONSTER*) Module1.realloc(this.MonsterBuffer, (uint) ((this.MobCnt + 1) * 0x88));
+                this.MonsterBuffer = (MONSTER*) Module1.realloc(this.MonsterBuffer, (uint) ((this.MobCnt + 1) * sizeof(MONSTER)));
                 MONSTER* monster = this.MonsterBuffer + this.MobCnt;
                 byte[] name = System.Text.Encoding.Default.GetBytes(fields[1]);
                 int length = Math.Min(name.Length, 0x83);
