@@ -74,14 +74,14 @@ namespace AIConfig
             this.label1 = new Label();
             base.SuspendLayout();
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x25, 9);
+            this.label1.Location = new Point(37, 9);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x76, 13);
+            this.label1.Size = new Size(118, 13);
             this.label1.TabIndex = 0;
             this.label1.Text = "Zjišťuji aktuální patch...";
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0xbd, 0x20);
+            base.ClientSize = new Size(189, 32);
             base.ControlBox = false;
             base.Controls.Add(this.label1);
             base.FormBorderStyle = FormBorderStyle.FixedDialog;
