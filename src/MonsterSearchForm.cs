@@ -49,7 +49,7 @@ namespace AIConfig
                 this.AlignRight = new StringFormat();
                 this.AlignRight.Alignment = StringAlignment.Far;
                 this.AlignRight.LineAlignment = StringAlignment.Far;
-                this.MonsterBuffer = (MONSTER*) Module1.malloc(1);
+                this.MonsterBuffer = (MONSTER*) NativeMemory.malloc(1);
                 // With MobCnt at 0, find_use_Click reads no record until the buffer has been
                 // filled.
                 this.MobCnt = 0;
@@ -69,7 +69,7 @@ namespace AIConfig
 
         protected override unsafe void Dispose(bool disposing)
         {
-            Module1.free(this.MonsterBuffer);
+            NativeMemory.free(this.MonsterBuffer);
             this.MonsterBuffer = null;
             if (disposing)
             {
@@ -296,7 +296,7 @@ namespace AIConfig
                 {
                     continue;
                 }
-                this.MonsterBuffer = (MONSTER*) Module1.realloc(this.MonsterBuffer, (uint) ((this.MobCnt + 1) * sizeof(MONSTER)));
+                this.MonsterBuffer = (MONSTER*) NativeMemory.realloc(this.MonsterBuffer, (uint) ((this.MobCnt + 1) * sizeof(MONSTER)));
                 MONSTER* monster = this.MonsterBuffer + this.MobCnt;
                 byte[] name = System.Text.Encoding.Default.GetBytes(fields[1]);
                 int length = Math.Min(name.Length, 0x83);

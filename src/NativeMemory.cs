@@ -6,7 +6,7 @@ namespace AIConfig
     /// <summary>
     /// Unmanaged memory, as the C runtime's malloc, realloc and free.
     /// </summary>
-    internal static unsafe class Module1
+    internal static unsafe class NativeMemory
     {
         public static void* malloc(uint size)
         {
