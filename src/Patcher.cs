@@ -119,12 +119,12 @@ namespace AIConfig
         }
 
         /// <summary>
-        /// Runs on the UI thread once the form is visible; the dialog closes as soon as Initialize
+        /// Runs on the UI thread once the form is visible; the dialog closes as soon as Download
         /// returns.
         /// </summary>
         private unsafe void Patcher_Shown(object sender, EventArgs e)
         {
-            Initialize(PatchAddress);
+            Download(PatchAddress);
             this.Close();
         }
 
@@ -133,7 +133,7 @@ namespace AIConfig
         /// the working folder, stepping the bar; writes PatchInfo to patch.txt only when all have
         /// arrived. Stops when Storno is set.
         /// </summary>
-        private unsafe void Initialize(sbyte* _address)
+        private unsafe void Download(sbyte* _address)
         {
             string address = new string(_address);
             string[] files = PatchInfo.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Skip(1).ToArray();
