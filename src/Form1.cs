@@ -1,6 +1,5 @@
 namespace AIConfig
 {
-    using AIConfig;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -667,15 +666,14 @@ namespace AIConfig
         /// </summary>
         public void Tip(string _info, object _sender)
         {
-            IWin32Window resource = (IWin32Window)_sender;
             // Text is read once, when this runs, so the tip shows the caption as it was then. If
             // the caption changes later, Tip must be called again to match. GetProperty returns
             // null when there is no public Text property, and the GetValue call on it then throws
             // NullReferenceException.
-            string str = _sender.GetType().GetProperty("Text").GetValue(_sender, (object[])null).ToString();
+            string caption = _sender.GetType().GetProperty("Text").GetValue(_sender, null).ToString();
             // For example, a button captioned "Save" with _info "Writes the file" shows "Save" on
             // the first line and "Writes the file" on the second.
-            toolTip1.SetToolTip((Control)_sender, str + "\n" + _info);
+            toolTip1.SetToolTip((Control)_sender, caption + "\n" + _info);
         }
 
         private Control Named(string _name)
@@ -1183,8 +1181,8 @@ namespace AIConfig
                 brush = Brushes.White;
             }
             e.DrawBackground();
-            e.Graphics.DrawString(target.Name, e.Font, brush, (RectangleF)e.Bounds, StringFormat.GenericDefault);
-            e.Graphics.DrawString("[" + target.Id + "]", e.Font, brush, (RectangleF)e.Bounds, AlignRight);
+            e.Graphics.DrawString(target.Name, e.Font, brush, e.Bounds, StringFormat.GenericDefault);
+            e.Graphics.DrawString("[" + target.Id + "]", e.Font, brush, e.Bounds, AlignRight);
         }
 
         private void li_c_finddb_Click(object sender, EventArgs e)
